@@ -390,26 +390,26 @@ namespace DisTester
             {
                 // When N/A rows are hidden, a skipped or N/A check yields null, and DTDistester
                 // leaves that slot out of the table.
-                if (passFail.Equals(PassFailEnum.Skip) || result.Equals(Resources.Result_NA))
+                if (passFail.Equals(PassFailEnum.PassFail_NA) || result.Equals(Resources.Result_NA))
                 {
                     return null;
                 }
 
                 string specification = GetSpecification(ref dataUsed, systemTested);
                 UnitStepsEnum unitSteps = GetUnitSteps(systest);
-                string strPass = passFail == PassFailEnum.Pass ? pass : fail;
+                string strPass = passFail == PassFailEnum.PassFail_PASS ? pass : fail;
                 string Values;
                 // ReferenceVolt never shows a measured value.
-                if (systemTested.Equals(SystemTested.ReferenceVolt))
+                if (systemTested.Equals(SystemTested.SystemTested_ReferenceVolt))
                 {
                     Values = "";
                 }
-                else if (systemTested.Equals(SystemTested.ESTPullDown))
+                else if (systemTested.Equals(SystemTested.SystemTested_ESTPullDown))
                 {
                     // For a failed pull-down, the value shown is the byte that broke its limit.
                     // GetValue(16) is byte 29 (the min side) and GetValue(61) is byte 30 (the max
                     // side).
-                    if (passFail == PassFailEnum.Pass)
+                    if (passFail == PassFailEnum.PassFail_PASS)
                     {
                         // systest + 1 is the GetValue case number for this check. For example,
                         // check 10 (Dwell_crank) reads case 11, which is bytes 14 to 16.
@@ -463,15 +463,15 @@ namespace DisTester
             {
                 // When N/A rows are shown, skipped checks are rewritten as N/A with the na icon
                 // and N/A unit step and specification, but the raw value is still shown.
-                if (passFail.Equals(PassFailEnum.Skip) || result.Equals(Resources.Result_NA))
+                if (passFail.Equals(PassFailEnum.PassFail_NA) || result.Equals(Resources.Result_NA))
                 {
                     result = Resources.Result_NA;
-                    passFail = PassFailEnum.Skip;
+                    passFail = PassFailEnum.PassFail_NA;
                     string specification = Resources.Specification_NA;
-                    UnitStepsEnum unitSteps = UnitStepsEnum.NA;
+                    UnitStepsEnum unitSteps = UnitStepsEnum.UnitSteps_NA;
                     string strPass = na;
                     string Values;
-                    if (systemTested.Equals(SystemTested.ReferenceVolt))
+                    if (systemTested.Equals(SystemTested.SystemTested_ReferenceVolt))
                     {
                         Values = "";
                     }
@@ -494,9 +494,9 @@ namespace DisTester
                 {
                     string specification = GetSpecification(ref dataUsed, systemTested);
                     UnitStepsEnum unitSteps = GetUnitSteps(systest);
-                    string strPass = passFail == PassFailEnum.Pass ? pass : fail;
+                    string strPass = passFail == PassFailEnum.PassFail_PASS ? pass : fail;
                     string Values;
-                    if (systemTested.Equals(SystemTested.ReferenceVolt))
+                    if (systemTested.Equals(SystemTested.SystemTested_ReferenceVolt))
                     {
                         Values = "";
                     }
@@ -555,20 +555,20 @@ namespace DisTester
             // that index fails at once.
             switch (systemTestedName)
             {
-                case SystemTested.QuiescentCurrent:
+                case SystemTested.SystemTested_QuiescentCurrent:
                     // This compares against the localized result text from Result, so both must
                     // use the same culture.
-                    passfail = result == Resources.Result_OK ? PassFailEnum.Pass : PassFailEnum.Fail;
+                    passfail = result == Resources.Result_OK ? PassFailEnum.PassFail_PASS : PassFailEnum.PassFail_FAIL;
                     break;
-                case SystemTested.CurrentLimit:
-                case SystemTested.FiringTime_bypass:
-                case SystemTested.FiringTime_est:
-                case SystemTested.ESTPullDown:
-                case SystemTested.TachOutput:
-                case SystemTested.ReferenceOutputs:
-                    passfail = result == Resources.Result_GOOD ? PassFailEnum.Pass : PassFailEnum.Fail;
+                case SystemTested.SystemTested_CurrentLimit:
+                case SystemTested.SystemTested_FiringTimeByPassMode:
+                case SystemTested.SystemTested_FiringTimeESTMode:
+                case SystemTested.SystemTested_ESTPullDown:
+                case SystemTested.SystemTested_TachOutput:
+                case SystemTested.SystemTested_ReferenceOutputs:
+                    passfail = result == Resources.Result_GOOD ? PassFailEnum.PassFail_PASS : PassFailEnum.PassFail_FAIL;
                     break;
-                case SystemTested.BreakCurrentCoil1:
+                case SystemTested.SystemTested_BreakCurrentCoil1:
                     // Index 1 of the limit array holds the minimum and index 2 the maximum. Both
                     // have the form "key = value".
                     if (cableData.BreakCurrentCoil1_Index <= cableData.MaxIndex)
@@ -579,7 +579,7 @@ namespace DisTester
                         // the result is Skip rather than Fail.
                         if (BreakCoil1_Min.Equals("N/A") || BreakCoil1_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
 
@@ -589,11 +589,11 @@ namespace DisTester
                         int BreakCoil1_Max_D = int.Parse(BreakCoil1_Max);
                         if (hex_C1 <= BreakCoil1_Max_D && hex_C1 >= BreakCoil1_Min_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.BreakCurrentCoil1_Index < cableData.MaxIndex)
                             {
                                 cableData.BreakCurrentCoil1_Index++;
@@ -609,17 +609,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.BreakCurrentCoil2:
+                case SystemTested.SystemTested_BreakCurrentCoil2:
                     if (cableData.BreakCurrentCoil2_Index <= cableData.MaxIndex)
                     {
                         var BreakCoil2_Min = Regex.Split(cableData.BreakCurrentCoil2()[1], " = ")[1];
                         var BreakCoil2_Max = Regex.Split(cableData.BreakCurrentCoil2()[2], " = ")[1];
                         if (BreakCoil2_Min.Equals("N/A") || BreakCoil2_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
 
@@ -628,11 +628,11 @@ namespace DisTester
                         int BreakCoil2_Max_D = int.Parse(BreakCoil2_Max);
                         if (hex_C2 <= BreakCoil2_Max_D && hex_C2 >= BreakCoil2_Min_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.BreakCurrentCoil2_Index < cableData.MaxIndex)
                             {
                                 cableData.BreakCurrentCoil2_Index++;
@@ -646,17 +646,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.BreakCurrentCoil3:
+                case SystemTested.SystemTested_BreakCurrentCoil3:
                     if (cableData.BreakCurrentCoil3_Index <= cableData.MaxIndex)
                     {
                         var BreakCoil3_Min = Regex.Split(cableData.BreakCurrentCoil3()[1], " = ")[1];
                         var BreakCoil3_Max = Regex.Split(cableData.BreakCurrentCoil3()[2], " = ")[1];
                         if (BreakCoil3_Min.Equals("N/A") || BreakCoil3_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
 
@@ -665,11 +665,11 @@ namespace DisTester
                         int BreakCoil3_Max_D = int.Parse(BreakCoil3_Max);
                         if (hex_C3 <= BreakCoil3_Max_D && hex_C3 >= BreakCoil3_Min_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.BreakCurrentCoil3_Index < cableData.MaxIndex)
                             {
                                 cableData.BreakCurrentCoil3_Index++;
@@ -683,17 +683,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.BreakCurrentCoil4:
+                case SystemTested.SystemTested_BreakCurrentCoil4:
                     if (cableData.BreakCurrentCoil4_Index <= cableData.MaxIndex)
                     {
                         var BreakCoil4_Min = Regex.Split(cableData.BreakCurrentCoil4()[1], " = ")[1];
                         var BreakCoil4_Max = Regex.Split(cableData.BreakCurrentCoil4()[2], " = ")[1];
                         if (BreakCoil4_Min.Equals("N/A") || BreakCoil4_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
 
@@ -702,11 +702,11 @@ namespace DisTester
                         int BreakCoil4_Max_D = int.Parse(BreakCoil4_Max);
                         if (hex_C4 <= BreakCoil4_Max_D && hex_C4 >= BreakCoil4_Min_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.BreakCurrentCoil4_Index < cableData.MaxIndex)
                             {
                                 cableData.BreakCurrentCoil4_Index++;
@@ -720,16 +720,16 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.FiringOrder:
+                case SystemTested.SystemTested_FiringOrder:
                     if (cableData.FiringOrder_Index <= cableData.MaxIndex)
                     {
                         var cm = Regex.Split(cableData.FiringOrder()[1], " = ")[1];
                         if (cm.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int id = int.Parse(cm);
@@ -738,11 +738,11 @@ namespace DisTester
                         var hex_cm = CableIDFromHexNumber(GetHexNumbers()[7]);
                         if (hex_cm == id)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.FiringOrder_Index < cableData.MaxIndex)
                             {
                                 cableData.FiringOrder_Index++;
@@ -756,17 +756,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.Dwell_crank:
+                case SystemTested.SystemTested_DwellCrankRPM:
                     if (cableData.Dwell_crank_Index <= cableData.MaxIndex)
                     {
                         var DwellCrank_Min = Regex.Split(cableData.Dwell_crank()[1], " = ")[1];
                         var DwellCrank_Max = Regex.Split(cableData.Dwell_crank()[2], " = ")[1];
                         if (DwellCrank_Min.Equals("N/A") || DwellCrank_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int DwellCrank_Min_D = Int32.Parse(DwellCrank_Min);
@@ -776,11 +776,11 @@ namespace DisTester
                         int decDwell_crank = int.Parse(GetValue(11));
                         if (decDwell_crank <= DwellCrank_Max_D && decDwell_crank >= DwellCrank_Min_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.Dwell_crank_Index < cableData.MaxIndex)
                             {
                                 cableData.Dwell_crank_Index++;
@@ -794,17 +794,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.Dwell_low:
+                case SystemTested.SystemTested_DwellLowRPM:
                     if (cableData.Dwell_low_Index <= cableData.MaxIndex)
                     {
                         var DwellLow_Min = Regex.Split(cableData.Dwell_low()[1], " = ")[1];
                         var DwellLow_Max = Regex.Split(cableData.Dwell_low()[2], " = ")[1];
                         if (DwellLow_Min.Equals("N/A") || DwellLow_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int DwellLow_Min_D = int.Parse(DwellLow_Min);
@@ -812,11 +812,11 @@ namespace DisTester
                         var dec_DwellLow = int.Parse(GetValue(12));
                         if (dec_DwellLow <= DwellLow_Max_D && dec_DwellLow >= DwellLow_Min_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.Dwell_low_Index < cableData.MaxIndex)
                             {
                                 cableData.Dwell_low_Index++;
@@ -830,17 +830,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.Dwell_opt:
+                case SystemTested.SystemTested_DwellOptRPM:
                     if (cableData.Dwell_opt_Index <= cableData.MaxIndex)
                     {
                         var DwellOpt_Min = Regex.Split(cableData.Dwell_opt()[1], " = ")[1];
                         var DwellOpt_Max = Regex.Split(cableData.Dwell_opt()[2], " = ")[1];
                         if (DwellOpt_Min.Equals("N/A") || DwellOpt_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int DwellOpt_Min_D = int.Parse(DwellOpt_Min);
@@ -848,11 +848,11 @@ namespace DisTester
                         var dec_DwellOpt = int.Parse(GetValue(13));
                         if (dec_DwellOpt <= DwellOpt_Max_D && dec_DwellOpt >= DwellOpt_Min_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.Dwell_opt_Index < cableData.MaxIndex)
                             {
                                 cableData.Dwell_opt_Index++;
@@ -866,17 +866,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.Dwell_idle:
+                case SystemTested.SystemTested_DwellIdleRPM:
                     if (cableData.Dwell_idle_Index <= cableData.MaxIndex)
                     {
                         var DwellIdle_Min = Regex.Split(cableData.Dwell_idle()[1], " = ")[1];
                         var DwellIdle_Max = Regex.Split(cableData.Dwell_idle()[2], " = ")[1];
                         if (DwellIdle_Min.Equals("N/A") || DwellIdle_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int DwellIdle_Min_D = int.Parse(DwellIdle_Min);
@@ -884,11 +884,11 @@ namespace DisTester
                         var dec_DwellIdle = int.Parse(GetValue(14));
                         if (dec_DwellIdle <= DwellIdle_Max_D && dec_DwellIdle >= DwellIdle_Min_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.Dwell_idle_Index < cableData.MaxIndex)
                             {
                                 cableData.Dwell_idle_Index++;
@@ -902,17 +902,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.Dwell_high:
+                case SystemTested.SystemTested_DwellHighRPM:
                     if (cableData.Dwell_high_Index <= cableData.MaxIndex)
                     {
                         var DwellHigh_Min = Regex.Split(cableData.Dwell_high()[1], " = ")[1];
                         var DwellHigh_Max = Regex.Split(cableData.Dwell_high()[2], " = ")[1];
                         if (DwellHigh_Min.Equals("N/A") || DwellHigh_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int DwellHigh_Min_D = int.Parse(DwellHigh_Min);
@@ -920,11 +920,11 @@ namespace DisTester
                         var dec_DwellHigh = int.Parse(GetValue(15));
                         if (dec_DwellHigh <= DwellHigh_Max_D && dec_DwellHigh >= DwellHigh_Min_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.Dwell_high_Index < cableData.MaxIndex)
                             {
                                 cableData.Dwell_high_Index++;
@@ -938,16 +938,16 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.PeakVoltage1:
+                case SystemTested.SystemTested_PeakVoltageCoil1:
                     if (cableData.PeakVoltage1_Index <= cableData.MaxIndex)
                     {
                         var peakVoltage1 = Regex.Split(cableData.PeakVoltage1()[1], " = ")[1];
                         if (peakVoltage1.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int val = int.Parse(GetValue(17));
@@ -956,11 +956,11 @@ namespace DisTester
                         // passes.
                         if (val >= cm)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.PeakVoltage1_Index < cableData.MaxIndex)
                             {
                                 cableData.PeakVoltage1_Index++;
@@ -974,27 +974,27 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.PeakVoltage2:
+                case SystemTested.SystemTested_PeakVoltageCoil2:
                     if (cableData.PeakVoltage2_Index <= cableData.MaxIndex)
                     {
                         var peakVoltage2 = Regex.Split(cableData.PeakVoltage2()[1], " = ")[1];
                         if (peakVoltage2.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int val = int.Parse(GetValue(18));
                         int cm = int.Parse(peakVoltage2);
                         if (val >= cm)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.PeakVoltage2_Index < cableData.MaxIndex)
                             {
                                 cableData.PeakVoltage2_Index++;
@@ -1008,27 +1008,27 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.PeakVoltage3:
+                case SystemTested.SystemTested_PeakVoltageCoil3:
                     if (cableData.PeakVoltage3_Index <= cableData.MaxIndex)
                     {
                         var peakVoltage3 = Regex.Split(cableData.PeakVoltage3()[1], " = ")[1];
                         if (peakVoltage3.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int val = int.Parse(GetValue(19));
                         int cm = int.Parse(peakVoltage3);
                         if (val >= cm)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.PeakVoltage3_Index < cableData.MaxIndex)
                             {
                                 cableData.PeakVoltage3_Index++;
@@ -1042,27 +1042,27 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.PeakVoltage4:
+                case SystemTested.SystemTested_PeakVoltageCoil4:
                     if (cableData.PeakVoltage4_Index <= cableData.MaxIndex)
                     {
                         var peakVoltage4 = Regex.Split(cableData.PeakVoltage4()[1], " = ")[1];
                         if (peakVoltage4.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int val = int.Parse(GetValue(20));
                         int cm = int.Parse(peakVoltage4);
                         if (val >= cm)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.PeakVoltage4_Index < cableData.MaxIndex)
                             {
                                 cableData.PeakVoltage4_Index++;
@@ -1076,17 +1076,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.CrankRPM:
+                case SystemTested.SystemTested_CrankRPM:
                     if (cableData.CrankRPM_Index <= cableData.MaxIndex)
                     {
                         var crankRPM_Min = Regex.Split(cableData.CrankRPM()[1], " = ")[1];
                         var crankRPM_Max = Regex.Split(cableData.CrankRPM()[2], " = ")[1];
                         if (crankRPM_Min.Equals("N/A") || crankRPM_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int val = int.Parse(GetValue(21));
@@ -1094,11 +1094,11 @@ namespace DisTester
                         int crankRPM_Max_D = Int32.Parse(crankRPM_Max);
                         if (val >= crankRPM_Min_D && val <= crankRPM_Max_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.CrankRPM_Index < cableData.MaxIndex)
                             {
                                 cableData.CrankRPM_Index++;
@@ -1112,17 +1112,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.LowRPM:
+                case SystemTested.SystemTested_LowRPM:
                     if (cableData.LowRPM_Index <= cableData.MaxIndex)
                     {
                         var lowRPM_Min = Regex.Split(cableData.LowRPM()[1], " = ")[1];
                         var lowRPM_Max = Regex.Split(cableData.LowRPM()[2], " = ")[1];
                         if (lowRPM_Min.Equals("N/A") || lowRPM_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int val = int.Parse(GetValue(22));
@@ -1130,11 +1130,11 @@ namespace DisTester
                         int lowRPM_Max_D = Int32.Parse(lowRPM_Max);
                         if (val >= lowRPM_Min_D && val <= lowRPM_Max_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.LowRPM_Index < cableData.MaxIndex)
                             {
                                 cableData.LowRPM_Index++;
@@ -1148,17 +1148,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.OptRPM:
+                case SystemTested.SystemTested_OptRPM:
                     if (cableData.OptRPM_Index <= cableData.MaxIndex)
                     {
                         var optRPM_Min = Regex.Split(cableData.OptRPM()[1], " = ")[1];
                         var optRPM_Max = Regex.Split(cableData.OptRPM()[2], " = ")[1];
                         if (optRPM_Min.Equals("N/A") || optRPM_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int val = int.Parse(GetValue(23));
@@ -1166,11 +1166,11 @@ namespace DisTester
                         int optRPM_Max_D = Int32.Parse(optRPM_Max);
                         if (val >= optRPM_Min_D && val <= optRPM_Max_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.OptRPM_Index < cableData.MaxIndex)
                             {
                                 cableData.OptRPM_Index++;
@@ -1184,17 +1184,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.IdleRPM:
+                case SystemTested.SystemTested_IdleRPM:
                     if (cableData.IdleRPM_Index <= cableData.MaxIndex)
                     {
                         var idleRPM_Min = Regex.Split(cableData.IdleRPM()[1], " = ")[1];
                         var idleRPM_Max = Regex.Split(cableData.IdleRPM()[2], " = ")[1];
                         if (idleRPM_Min.Equals("N/A") || idleRPM_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int val = int.Parse(GetValue(24));
@@ -1202,11 +1202,11 @@ namespace DisTester
                         int idleRPM_Max_D = Int32.Parse(idleRPM_Max);
                         if (val >= idleRPM_Min_D && val <= idleRPM_Max_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.IdleRPM_Index < cableData.MaxIndex)
                             {
                                 cableData.IdleRPM_Index++;
@@ -1220,17 +1220,17 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.HighRPM:
+                case SystemTested.SystemTested_HighRPM:
                     if (cableData.HighRPM_Index <= cableData.MaxIndex)
                     {
                         var highRPM_Min = Regex.Split(cableData.HighRPM()[1], " = ")[1];
                         var highRPM_Max = Regex.Split(cableData.HighRPM()[2], " = ")[1];
                         if (highRPM_Min.Equals("N/A") || highRPM_Max.Equals("N/A"))
                         {
-                            passfail = PassFailEnum.Skip;
+                            passfail = PassFailEnum.PassFail_NA;
                             break;
                         }
                         int val = int.Parse(GetValue(25));
@@ -1238,11 +1238,11 @@ namespace DisTester
                         int highRPM_Max_D = Int32.Parse(highRPM_Max);
                         if (val >= highRPM_Min_D && val <= highRPM_Max_D)
                         {
-                            passfail = PassFailEnum.Pass;
+                            passfail = PassFailEnum.PassFail_PASS;
                         }
                         else
                         {
-                            passfail = PassFailEnum.Fail;
+                            passfail = PassFailEnum.PassFail_FAIL;
                             if (cableData.HighRPM_Index < cableData.MaxIndex)
                             {
                                 cableData.HighRPM_Index++;
@@ -1256,16 +1256,16 @@ namespace DisTester
                     }
                     else
                     {
-                        passfail = PassFailEnum.Fail;
+                        passfail = PassFailEnum.PassFail_FAIL;
                     }
                     break;
-                case SystemTested.ReferenceVolt:
-                    passfail = result == Resources.Result_GOOD ? PassFailEnum.Pass : PassFailEnum.Fail;
+                case SystemTested.SystemTested_ReferenceVolt:
+                    passfail = result == Resources.Result_GOOD ? PassFailEnum.PassFail_PASS : PassFailEnum.PassFail_FAIL;
                     break;
                 default:
                     // Checks without a case here, such as LeakageCurrent and THRESHOLDVOLTAGE, are
                     // always Skip.
-                    passfail = PassFailEnum.Skip;
+                    passfail = PassFailEnum.PassFail_NA;
                     break;
             }
             return passfail;
@@ -1276,7 +1276,7 @@ namespace DisTester
         /// </summary>
         private PassFailEnum GetPassFail(ref ICableData cableData, string result, SystemTested systemTestedName)
         {
-            PassFailEnum check = PassFailEnum.Skip;
+            PassFailEnum check = PassFailEnum.PassFail_NA;
             // Every known name runs the same PassFail. The switch only filters names: an unknown
             // cable name gives Skip.
             switch (CableIDName)
@@ -1439,7 +1439,7 @@ namespace DisTester
             string qui;
             switch (systemTestedName)
             {
-                case SystemTested.QuiescentCurrent:
+                case SystemTested.SystemTested_QuiescentCurrent:
                     // Byte 1 is the quiescent current, which must be at or below the single limit
                     // in index 1.
                     dec_quiescent = CableIDFromHexNumber(GetHexNumbers()[1]);
@@ -1472,21 +1472,21 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.BreakCurrentCoil1:
+                case SystemTested.SystemTested_BreakCurrentCoil1:
                     // Break current and peak voltage results are looked up as text by raw value.
                     // They are not compared against limits here.
                     result = GetResultText(GetValue(3), "bcoil");
                     break;
-                case SystemTested.BreakCurrentCoil2:
+                case SystemTested.SystemTested_BreakCurrentCoil2:
                     result = GetResultText(GetValue(4), "bcoil");
                     break;
-                case SystemTested.BreakCurrentCoil3:
+                case SystemTested.SystemTested_BreakCurrentCoil3:
                     result = GetResultText(GetValue(5), "bcoil");
                     break;
-                case SystemTested.BreakCurrentCoil4:
+                case SystemTested.SystemTested_BreakCurrentCoil4:
                     result = GetResultText(GetValue(6), "bcoil");
                     break;
-                case SystemTested.CurrentLimit:
+                case SystemTested.SystemTested_CurrentLimit:
                     int limitCurrent = CableIDFromHexNumber(GetHexNumbers()[6]);
                     // The current limit is GOOD only when byte 6 reads FF (255).
                     if (limitCurrent == CableIDFromHexNumber("FF"))
@@ -1507,7 +1507,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.FiringOrder:
+                case SystemTested.SystemTested_FiringOrder:
                     var cm = Regex.Split(cableData.FiringOrder()[1], " = ")[1];
                     if (cm.Equals("N/A"))
                     {
@@ -1536,7 +1536,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.FiringTime_bypass:
+                case SystemTested.SystemTested_FiringTimeByPassMode:
                     var firingTime_bypass_Min = Regex.Split(cableData.FiringTime_bypass()[1], " = ")[1];
                     var firingTime_bypass_Max = Regex.Split(cableData.FiringTime_bypass()[2], " = ")[1];
                     if (firingTime_bypass_Min.Equals("N/A") || firingTime_bypass_Max.Equals("N/A"))
@@ -1569,7 +1569,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.FiringTime_est:
+                case SystemTested.SystemTested_FiringTimeESTMode:
                     var FiringTime_est_Min = Regex.Split(cableData.FiringTime_est()[1], " = ")[1];
                     var FiringTime_est_Max = Regex.Split(cableData.FiringTime_est()[2], " = ")[1];
                     if (FiringTime_est_Min.Equals("N/A") || FiringTime_est_Max.Equals("N/A"))
@@ -1600,7 +1600,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.Dwell_crank:
+                case SystemTested.SystemTested_DwellCrankRPM:
                     var DwellCrank_Min = Regex.Split(cableData.Dwell_crank()[1], " = ")[1];
                     var DwellCrank_Max = Regex.Split(cableData.Dwell_crank()[2], " = ")[1];
                     if (DwellCrank_Min.Equals("N/A") || DwellCrank_Max.Equals("N/A"))
@@ -1633,7 +1633,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.Dwell_low:
+                case SystemTested.SystemTested_DwellLowRPM:
                     var DwellLow_Min = Regex.Split(cableData.Dwell_low()[1], " = ")[1];
                     var DwellLow_Max = Regex.Split(cableData.Dwell_low()[2], " = ")[1];
                     if (DwellLow_Min.Equals("N/A") || DwellLow_Max.Equals("N/A"))
@@ -1664,7 +1664,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.Dwell_opt:
+                case SystemTested.SystemTested_DwellOptRPM:
                     var DwellOpt_Min = Regex.Split(cableData.Dwell_opt()[1], " = ")[1];
                     var DwellOpt_Max = Regex.Split(cableData.Dwell_opt()[2], " = ")[1];
                     if (DwellOpt_Min.Equals("N/A") || DwellOpt_Max.Equals("N/A"))
@@ -1695,7 +1695,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.Dwell_idle:
+                case SystemTested.SystemTested_DwellIdleRPM:
                     var DwellIdle_Min = Regex.Split(cableData.Dwell_idle()[1], " = ")[1];
                     var DwellIdle_Max = Regex.Split(cableData.Dwell_idle()[2], " = ")[1];
                     if (DwellIdle_Min.Equals("N/A") || DwellIdle_Max.Equals("N/A"))
@@ -1726,7 +1726,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.Dwell_high:
+                case SystemTested.SystemTested_DwellHighRPM:
                     // This compares the runtime class name, case-insensitively. Only a class named
                     // exactly F6 gets the 0.95 factor, not F6C.
                     var cableType = cableData.GetType().Name;
@@ -1766,7 +1766,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.ESTPullDown:
+                case SystemTested.SystemTested_ESTPullDown:
                     var maxPdown = Regex.Split(cableData.ESTPullDown()[2], " = ")[1];
                     var minPdown = Regex.Split(cableData.ESTPullDown()[1], " = ")[1];
                     if (maxPdown.Equals("N/A") || minPdown.Equals("N/A"))
@@ -1800,19 +1800,19 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.PeakVoltage1:
+                case SystemTested.SystemTested_PeakVoltageCoil1:
                     result = GetResultText(GetValue(17), "pvcoil");
                     break;
-                case SystemTested.PeakVoltage2:
+                case SystemTested.SystemTested_PeakVoltageCoil2:
                     result = GetResultText(GetValue(18), "pvcoil");
                     break;
-                case SystemTested.PeakVoltage3:
+                case SystemTested.SystemTested_PeakVoltageCoil3:
                     result = GetResultText(GetValue(19), "pvcoil");
                     break;
-                case SystemTested.PeakVoltage4:
+                case SystemTested.SystemTested_PeakVoltageCoil4:
                     result = GetResultText(GetValue(20), "pvcoil");
                     break;
-                case SystemTested.CrankRPM:
+                case SystemTested.SystemTested_CrankRPM:
                     var crankRPM_Min = Regex.Split(cableData.CrankRPM()[1], " = ")[1];
                     var crankRPM_Max = Regex.Split(cableData.CrankRPM()[2], " = ")[1];
                     if (crankRPM_Min.Equals("N/A") || crankRPM_Max.Equals("N/A"))
@@ -1843,7 +1843,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.LowRPM:
+                case SystemTested.SystemTested_LowRPM:
                     var lowRPM_Min = Regex.Split(cableData.LowRPM()[1], " = ")[1];
                     var lowRPM_Max = Regex.Split(cableData.LowRPM()[2], " = ")[1];
                     if (lowRPM_Min.Equals("N/A") || lowRPM_Max.Equals("N/A"))
@@ -1874,7 +1874,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.OptRPM:
+                case SystemTested.SystemTested_OptRPM:
                     var optRPM_Min = Regex.Split(cableData.OptRPM()[1], " = ")[1];
                     var optRPM_Max = Regex.Split(cableData.OptRPM()[2], " = ")[1];
                     if (optRPM_Min.Equals("N/A") || optRPM_Max.Equals("N/A"))
@@ -1905,7 +1905,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.IdleRPM:
+                case SystemTested.SystemTested_IdleRPM:
                     var idleRPM_Min = Regex.Split(cableData.IdleRPM()[1], " = ")[1];
                     var idleRPM_Max = Regex.Split(cableData.IdleRPM()[2], " = ")[1];
                     if (idleRPM_Min.Equals("N/A") || idleRPM_Max.Equals("N/A"))
@@ -1936,7 +1936,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.HighRPM:
+                case SystemTested.SystemTested_HighRPM:
                     var highRPM_Min = Regex.Split(cableData.HighRPM()[1], " = ")[1];
                     var highRPM_Max = Regex.Split(cableData.HighRPM()[2], " = ")[1];
                     if (highRPM_Min.Equals("N/A") || highRPM_Max == "N/A")
@@ -1967,7 +1967,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.TachOutput:
+                case SystemTested.SystemTested_TachOutput:
                     var tachOutput = Regex.Split(cableData.TachOutput()[1], " = ")[1];
                     if (tachOutput.Equals("N/A"))
                     {
@@ -1998,7 +1998,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.ReferenceOutputs:
+                case SystemTested.SystemTested_ReferenceOutputs:
                     bool check = false;
                     int val_ReferenceOutputs = int.Parse(GetValue(27));
                     // Byte 52 is compared with the EST value and byte 53 with the GRG value from
@@ -2074,7 +2074,7 @@ namespace DisTester
                         }
                     }
                     break;
-                case SystemTested.ReferenceVolt:
+                case SystemTested.SystemTested_ReferenceVolt:
                     bool check1 = false;
                     // Split value
                     int RefVol = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[55]).ToString());
@@ -2521,7 +2521,7 @@ namespace DisTester
             SystemTested systemTested = systemTestedName;
             switch (systemTested)
             {
-                case SystemTested.QuiescentCurrent:
+                case SystemTested.SystemTested_QuiescentCurrent:
                     // An index pushed past MaxIndex by a failed retry is reset to 1 before the
                     // specification is read. The text shown is then the first set's, not the last
                     // one tried.
@@ -2533,161 +2533,161 @@ namespace DisTester
                     // for min/max checks.
                     result = Regex.Split(cableData.QuiescentCurrent()[2], " = ")[1];
                     break;
-                case SystemTested.LeakageCurrent:
+                case SystemTested.SystemTested_LeakageCurrent:
                     if (cableData.LeakageCurrent_Index > cableData.MaxIndex)
                     {
                         cableData.LeakageCurrent_Index = 1;
                     }
                     result = Regex.Split(cableData.LeakageCurrent()[2], " = ")[1];
                     break;
-                case SystemTested.BreakCurrentCoil1:
+                case SystemTested.SystemTested_BreakCurrentCoil1:
                     if (cableData.BreakCurrentCoil1_Index > cableData.MaxIndex)
                     {
                         cableData.BreakCurrentCoil1_Index = 1;
                     }
                     result = Regex.Split(cableData.BreakCurrentCoil1()[3], " = ")[1];
                     break;
-                case SystemTested.BreakCurrentCoil2:
+                case SystemTested.SystemTested_BreakCurrentCoil2:
                     if (cableData.BreakCurrentCoil2_Index > cableData.MaxIndex)
                     {
                         cableData.BreakCurrentCoil2_Index = 1;
                     }
                     result = Regex.Split(cableData.BreakCurrentCoil2()[3], " = ")[1];
                     break;
-                case SystemTested.BreakCurrentCoil3:
+                case SystemTested.SystemTested_BreakCurrentCoil3:
                     if (cableData.BreakCurrentCoil3_Index > cableData.MaxIndex)
                     {
                         cableData.BreakCurrentCoil3_Index = 1;
                     }
                     result = Regex.Split(cableData.BreakCurrentCoil3()[3], " = ")[1];
                     break;
-                case SystemTested.BreakCurrentCoil4:
+                case SystemTested.SystemTested_BreakCurrentCoil4:
                     if (cableData.BreakCurrentCoil4_Index > cableData.MaxIndex)
                     {
                         cableData.BreakCurrentCoil4_Index = 1;
                     }
                     result = Regex.Split(cableData.BreakCurrentCoil4()[3], " = ")[1];
                     break;
-                case SystemTested.FiringOrder:
+                case SystemTested.SystemTested_FiringOrder:
                     if (cableData.FiringOrder_Index > cableData.MaxIndex)
                     {
                         cableData.FiringOrder_Index = 1;
                     }
                     result = Regex.Split(cableData.FiringOrder()[2], " = ")[1];
                     break;
-                case SystemTested.FiringTime_bypass:
+                case SystemTested.SystemTested_FiringTimeByPassMode:
                     if (cableData.FiringTime_bypass_Index > cableData.MaxIndex)
                     {
                         cableData.FiringTime_bypass_Index = 1;
                     }
                     result = Regex.Split(cableData.FiringTime_bypass()[3], " = ")[1];
                     break;
-                case SystemTested.FiringTime_est:
+                case SystemTested.SystemTested_FiringTimeESTMode:
                     if (cableData.FiringTime_est_Index > cableData.MaxIndex)
                     {
                         cableData.FiringTime_est_Index = 1;
                     }
                     result = Regex.Split(cableData.FiringTime_est()[3], " = ")[1];
                     break;
-                case SystemTested.Dwell_crank:
+                case SystemTested.SystemTested_DwellCrankRPM:
                     if (cableData.Dwell_crank_Index > cableData.MaxIndex)
                     {
                         cableData.Dwell_crank_Index = 1;
                     }
                     result = Regex.Split(cableData.Dwell_crank()[3], " = ")[1];
                     break;
-                case SystemTested.Dwell_low:
+                case SystemTested.SystemTested_DwellLowRPM:
                     if (cableData.Dwell_low_Index > cableData.MaxIndex)
                     {
                         cableData.Dwell_low_Index = 1;
                     }
                     result = Regex.Split(cableData.Dwell_low()[3], " = ")[1];
                     break;
-                case SystemTested.Dwell_opt:
+                case SystemTested.SystemTested_DwellOptRPM:
                     if (cableData.Dwell_opt_Index > cableData.MaxIndex)
                     {
                         cableData.Dwell_opt_Index = 1;
                     }
                     result = Regex.Split(cableData.Dwell_opt()[3], " = ")[1];
                     break;
-                case SystemTested.Dwell_idle:
+                case SystemTested.SystemTested_DwellIdleRPM:
                     if (cableData.Dwell_idle_Index > cableData.MaxIndex)
                     {
                         cableData.Dwell_idle_Index = 1;
                     }
                     result = Regex.Split(cableData.Dwell_idle()[3], " = ")[1];
                     break;
-                case SystemTested.Dwell_high:
+                case SystemTested.SystemTested_DwellHighRPM:
                     if (cableData.Dwell_high_Index > cableData.MaxIndex)
                     {
                         cableData.Dwell_high_Index = 1;
                     }
                     result = Regex.Split(cableData.Dwell_high()[3], " = ")[1];
                     break;
-                case SystemTested.PeakVoltage1:
+                case SystemTested.SystemTested_PeakVoltageCoil1:
                     if (cableData.PeakVoltage1_Index > cableData.MaxIndex)
                     {
                         cableData.PeakVoltage1_Index = 1;
                     }
                     result = Regex.Split(cableData.PeakVoltage1()[2], " = ")[1];
                     break;
-                case SystemTested.PeakVoltage2:
+                case SystemTested.SystemTested_PeakVoltageCoil2:
                     if (cableData.PeakVoltage2_Index > cableData.MaxIndex)
                     {
                         cableData.PeakVoltage2_Index = 1;
                     }
                     result = Regex.Split(cableData.PeakVoltage2()[2], " = ")[1];
                     break;
-                case SystemTested.PeakVoltage3:
+                case SystemTested.SystemTested_PeakVoltageCoil3:
                     if (cableData.PeakVoltage3_Index > cableData.MaxIndex)
                     {
                         cableData.PeakVoltage3_Index = 1;
                     }
                     result = Regex.Split(cableData.PeakVoltage3()[2], " = ")[1];
                     break;
-                case SystemTested.PeakVoltage4:
+                case SystemTested.SystemTested_PeakVoltageCoil4:
                     if (cableData.PeakVoltage4_Index > cableData.MaxIndex)
                     {
                         cableData.PeakVoltage4_Index = 1;
                     }
                     result = Regex.Split(cableData.PeakVoltage4()[2], " = ")[1];
                     break;
-                case SystemTested.CrankRPM:
+                case SystemTested.SystemTested_CrankRPM:
                     if (cableData.CrankRPM_Index > cableData.MaxIndex)
                     {
                         cableData.CrankRPM_Index = 1;
                     }
                     result = Regex.Split(cableData.CrankRPM()[3], " = ")[1];
                     break;
-                case SystemTested.LowRPM:
+                case SystemTested.SystemTested_LowRPM:
                     if (cableData.LowRPM_Index > cableData.MaxIndex)
                     {
                         cableData.LowRPM_Index = 1;
                     }
                     result = Regex.Split(cableData.LowRPM()[3], " = ")[1];
                     break;
-                case SystemTested.OptRPM:
+                case SystemTested.SystemTested_OptRPM:
                     if (cableData.OptRPM_Index > cableData.MaxIndex)
                     {
                         cableData.OptRPM_Index = 1;
                     }
                     result = Regex.Split(cableData.OptRPM()[3], " = ")[1];
                     break;
-                case SystemTested.IdleRPM:
+                case SystemTested.SystemTested_IdleRPM:
                     if (cableData.IdleRPM_Index > cableData.MaxIndex)
                     {
                         cableData.IdleRPM_Index = 1;
                     }
                     result = Regex.Split(cableData.IdleRPM()[3], " = ")[1];
                     break;
-                case SystemTested.HighRPM:
+                case SystemTested.SystemTested_HighRPM:
                     if (cableData.HighRPM_Index > cableData.MaxIndex)
                     {
                         cableData.HighRPM_Index = 1;
                     }
                     result = Regex.Split(cableData.HighRPM()[3], " = ")[1];
                     break;
-                case SystemTested.CurrentLimit:
+                case SystemTested.SystemTested_CurrentLimit:
                     if (cableData.CurrentLimit_Index > cableData.MaxIndex)
                     {
                         cableData.CurrentLimit_Index = 1;
@@ -2695,35 +2695,35 @@ namespace DisTester
                     // Checks judged as good/bad use a fixed text, which is localized below.
                     result = "Good/Bad";
                     break;
-                case SystemTested.ESTPullDown:
+                case SystemTested.SystemTested_ESTPullDown:
                     if (cableData.ESTPullDown_Index > cableData.MaxIndex)
                     {
                         cableData.ESTPullDown_Index = 1;
                     }
                     result = "Good/Bad";
                     break;
-                case SystemTested.TachOutput:
+                case SystemTested.SystemTested_TachOutput:
                     if (cableData.TachOutput_Index > cableData.MaxIndex)
                     {
                         cableData.TachOutput_Index = 1;
                     }
                     result = "Good/Bad";
                     break;
-                case SystemTested.ReferenceOutputs:
+                case SystemTested.SystemTested_ReferenceOutputs:
                     if (cableData.ReferenceOutputs_Index > cableData.MaxIndex)
                     {
                         cableData.ReferenceOutputs_Index = 1;
                     }
                     result = "Good/Bad";
                     break;
-                case SystemTested.ReferenceVolt:
+                case SystemTested.SystemTested_ReferenceVolt:
                     if (cableData.ReferenceVolt_Index > cableData.MaxIndex)
                     {
                         cableData.ReferenceVolt_Index = 1;
                     }
                     result = "Good/Bad";
                     break;
-                case SystemTested.THRESHOLDVOLTAGE:
+                case SystemTested.SystemTested_THRESHOLDVOLTAGE:
                     if (cableData.THRESHOLDVOLTAGE_Index > cableData.MaxIndex)
                     {
                         cableData.THRESHOLDVOLTAGE_Index = 1;
@@ -2925,96 +2925,96 @@ namespace DisTester
         private SystemTested GetSystemTested(int locate)
         {
             // A position outside 0 to 28 falls back to QuiescentCurrent.
-            SystemTested systemTested = SystemTested.QuiescentCurrent;
+            SystemTested systemTested = SystemTested.SystemTested_QuiescentCurrent;
             int pos = locate;
             switch (pos)
             {
                 case 0:
-                    systemTested = SystemTested.QuiescentCurrent;
+                    systemTested = SystemTested.SystemTested_QuiescentCurrent;
                     break;
                 case 1:
-                    systemTested = SystemTested.LeakageCurrent;
+                    systemTested = SystemTested.SystemTested_LeakageCurrent;
                     break;
                 case 2:
-                    systemTested = SystemTested.BreakCurrentCoil1;
+                    systemTested = SystemTested.SystemTested_BreakCurrentCoil1;
                     break;
                 case 3:
-                    systemTested = SystemTested.BreakCurrentCoil2;
+                    systemTested = SystemTested.SystemTested_BreakCurrentCoil2;
                     break;
                 case 4:
-                    systemTested = SystemTested.BreakCurrentCoil3;
+                    systemTested = SystemTested.SystemTested_BreakCurrentCoil3;
                     break;
                 case 5:
-                    systemTested = SystemTested.BreakCurrentCoil4;
+                    systemTested = SystemTested.SystemTested_BreakCurrentCoil4;
                     break;
                 case 6:
-                    systemTested = SystemTested.CurrentLimit;
+                    systemTested = SystemTested.SystemTested_CurrentLimit;
                     break;
                 case 7:
-                    systemTested = SystemTested.FiringOrder;
+                    systemTested = SystemTested.SystemTested_FiringOrder;
                     break;
                 case 8:
-                    systemTested = SystemTested.FiringTime_bypass;
+                    systemTested = SystemTested.SystemTested_FiringTimeByPassMode;
                     break;
                 case 9:
-                    systemTested = SystemTested.FiringTime_est;
+                    systemTested = SystemTested.SystemTested_FiringTimeESTMode;
                     break;
                 case 10:
-                    systemTested = SystemTested.Dwell_crank;
+                    systemTested = SystemTested.SystemTested_DwellCrankRPM;
                     break;
                 case 11:
-                    systemTested = SystemTested.Dwell_low;
+                    systemTested = SystemTested.SystemTested_DwellLowRPM;
                     break;
                 case 12:
-                    systemTested = SystemTested.Dwell_opt;
+                    systemTested = SystemTested.SystemTested_DwellOptRPM;
                     break;
                 case 13:
-                    systemTested = SystemTested.Dwell_idle;
+                    systemTested = SystemTested.SystemTested_DwellIdleRPM;
                     break;
                 case 14:
-                    systemTested = SystemTested.Dwell_high;
+                    systemTested = SystemTested.SystemTested_DwellHighRPM;
                     break;
                 case 15:
-                    systemTested = SystemTested.ESTPullDown;
+                    systemTested = SystemTested.SystemTested_ESTPullDown;
                     break;
                 case 16:
-                    systemTested = SystemTested.PeakVoltage1;
+                    systemTested = SystemTested.SystemTested_PeakVoltageCoil1;
                     break;
                 case 17:
-                    systemTested = SystemTested.PeakVoltage2;
+                    systemTested = SystemTested.SystemTested_PeakVoltageCoil2;
                     break;
                 case 18:
-                    systemTested = SystemTested.PeakVoltage3;
+                    systemTested = SystemTested.SystemTested_PeakVoltageCoil3;
                     break;
                 case 19:
-                    systemTested = SystemTested.PeakVoltage4;
+                    systemTested = SystemTested.SystemTested_PeakVoltageCoil4;
                     break;
                 case 20:
-                    systemTested = SystemTested.CrankRPM;
+                    systemTested = SystemTested.SystemTested_CrankRPM;
                     break;
                 case 21:
-                    systemTested = SystemTested.LowRPM;
+                    systemTested = SystemTested.SystemTested_LowRPM;
                     break;
                 case 22:
-                    systemTested = SystemTested.OptRPM;
+                    systemTested = SystemTested.SystemTested_OptRPM;
                     break;
                 case 23:
-                    systemTested = SystemTested.IdleRPM;
+                    systemTested = SystemTested.SystemTested_IdleRPM;
                     break;
                 case 24:
-                    systemTested = SystemTested.HighRPM;
+                    systemTested = SystemTested.SystemTested_HighRPM;
                     break;
                 case 25:
-                    systemTested = SystemTested.TachOutput;
+                    systemTested = SystemTested.SystemTested_TachOutput;
                     break;
                 case 26:
-                    systemTested = SystemTested.ReferenceOutputs;
+                    systemTested = SystemTested.SystemTested_ReferenceOutputs;
                     break;
                 case 27:
-                    systemTested = SystemTested.ReferenceVolt;
+                    systemTested = SystemTested.SystemTested_ReferenceVolt;
                     break;
                 case 28:
-                    systemTested = SystemTested.THRESHOLDVOLTAGE;
+                    systemTested = SystemTested.SystemTested_THRESHOLDVOLTAGE;
                     break;
                 default:
                     break;
@@ -3181,32 +3181,32 @@ namespace DisTester
                 LogFile.WriteText("Error at Utilities.GetUnitSteps() : " + ex.Message);
                 MessageBox.Show(ex.Message, Resources.Text_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            UnitStepsEnum getunitsteps = UnitStepsEnum.NA;
+            UnitStepsEnum getunitsteps = UnitStepsEnum.UnitSteps_NA;
             string key = led;
             // The labels must match the table text exactly, including case. Unknown labels give
             // NA.
             switch (key)
             {
                 case "REFERENCE LED":
-                    getunitsteps = UnitStepsEnum.ReferenceLed;
+                    getunitsteps = UnitStepsEnum.UnitSteps_REFERENCE_LED;
                     break;
                 case "LOW LED":
-                    getunitsteps = UnitStepsEnum.LowLed;
+                    getunitsteps = UnitStepsEnum.UnitSteps_LOW_LED;
                     break;
                 case "LOW RPM LED":
-                    getunitsteps = UnitStepsEnum.LowRpmLed;
+                    getunitsteps = UnitStepsEnum.UnitSteps_LOW_RPM_LED;
                     break;
                 case "EST/SPOUT LED":
-                    getunitsteps = UnitStepsEnum.ESTSpoutLed;
+                    getunitsteps = UnitStepsEnum.UnitSteps_EST_SPOUT_LED;
                     break;
                 case "HIGH RPM LED":
-                    getunitsteps = UnitStepsEnum.HighRpmLed;
+                    getunitsteps = UnitStepsEnum.UnitSteps_HIGH_RPM_LED;
                     break;
                 case "BYPASS LED":
-                    getunitsteps = UnitStepsEnum.BypassLed;
+                    getunitsteps = UnitStepsEnum.UnitSteps_BYPASS_LED;
                     break;
                 case "N/A":
-                    getunitsteps = UnitStepsEnum.NA;
+                    getunitsteps = UnitStepsEnum.UnitSteps_NA;
                     break;
                 default:
                     break;
