@@ -437,11 +437,11 @@ namespace DisTester
             string recommend;
             try
             {
-                // The result is decided only by whether the first character of strState parses as
-                // a number. "3 ..." from a failed run reaches the failed branch, and any text
-                // starting with a non-digit counts as passed. An empty or null strState makes the
-                // Substring call throw, and the catch then reports it as passed.
-                Convert.ToInt32(strState.Substring(0, 1));
+                // The result is failed when strState starts with the count of failed steps ("3 ...")
+                // or, for a failed result with no failed step, with Text_TestFailed. Any other text
+                // counts as passed. An empty or null strState throws, and the catch then reports
+                // it as passed.
+                if (!strState.StartsWith(Resources.Text_TestFailed)) Convert.ToInt32(strState.Substring(0, 1));
                 testfail = Resources.Text_Failed;
                 recommend = (isCopTest) ? Resources.Report_ResultTestFail1_1 : Resources.Report_ResultTestFail1;
                 recommend = recommend + string.Format("\n\n\t• {0}", (isCopTest) ? Resources.Report_IgnitionModule : Resources.Report_ResultTestFail2_1);
@@ -496,15 +496,15 @@ namespace DisTester
                 // gets the English file. A missing file or viewer shows as a warning.
                 if (Thread.CurrentThread.CurrentCulture.Name == "es-ES")
                 {
-                    Process.Start(CurrentDirectory + "\\HelpEsp.pdf");
+                    Process.Start(Path.Combine(CurrentDirectory, "HelpEsp.pdf"));
                 }
                 else if (Thread.CurrentThread.CurrentCulture.Name == "fr-FR")
                 {
-                    Process.Start(CurrentDirectory + "\\HelpFra.pdf");
+                    Process.Start(Path.Combine(CurrentDirectory, "HelpFra.pdf"));
                 }
                 else
                 {
-                    Process.Start(CurrentDirectory + "\\HelpEng.pdf");
+                    Process.Start(Path.Combine(CurrentDirectory, "HelpEng.pdf"));
                 }
             }
             catch (Exception ex)
@@ -1340,8 +1340,9 @@ namespace DisTester
                             dr = dtable.Rows[i];
                             // Each step's first column holds an icon file name resolved against
                             // the assembly folder. A missing file throws and ends the load in the
-                            // outer catch.
-                            dgvMain.Rows[i].Cells[0].Value = new Icon(CurrentDirectory + "\\" + dr[0].ToString());
+                            // outer catch. The grid gets the icon as a bitmap, which Mono's
+                            // image cell can paint as well.
+                            dgvMain.Rows[i].Cells[0].Value = new Icon(CurrentDirectory + "\\" + dr[0].ToString()).ToBitmap();
                             if (dr[0].ToString().Equals(Utilities.fail))
                             {
                                 errorTotal++;
@@ -1455,7 +1456,7 @@ namespace DisTester
                         for (int i = 0; i < dtable.Rows.Count; i++)
                         {
                             dr = dtable.Rows[i];
-                            dgvMain.Rows[i].Cells[0].Value = new Icon(CurrentDirectory + "\\" + dr[0].ToString());
+                            dgvMain.Rows[i].Cells[0].Value = new Icon(CurrentDirectory + "\\" + dr[0].ToString()).ToBitmap();
                         }
 
                         // Show saved state and vehicle information
@@ -1607,7 +1608,7 @@ namespace DisTester
         {
             try
             {
-                System.Diagnostics.Process.Start("IExplore", "http://www.coil-tester.example");
+                System.Diagnostics.Process.Start("http://www.coil-tester.example");
             }
             catch (Exception ex)
             {
@@ -1953,6 +1954,8 @@ namespace DisTester
         /// <param name="bEnabled">bool</param>
         public static void EnableCloseButton(IWin32Window window, bool bEnabled)
         {
+            // The system menu is user32's; elsewhere the close box stays as it is.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT) { return; }
             // Reading Handle creates the window handle if it does not exist yet.
             IntPtr hMenu = GetSystemMenu(window.Handle, false);
             // 1 is MF_GRAYED with MF_BYCOMMAND (0). The Close item in the system menu, and with it

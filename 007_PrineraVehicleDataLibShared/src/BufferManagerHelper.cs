@@ -23,9 +23,7 @@ namespace Prinera.VehicleDataLib.Shared
             // fully flushed.
             using (GZipStream zip = new GZipStream(temp, CompressionMode.Compress))
             {
-                // GetBuffer returns the whole backing array, so unused capacity bytes past the
-                // serialized length are compressed too.
-                byte[] buffer = stream.GetBuffer();
+                byte[] buffer = stream.ToArray();
                 zip.Write(buffer, 0, buffer.Length);
             }
             {
@@ -47,7 +45,7 @@ namespace Prinera.VehicleDataLib.Shared
             MemoryStream temp = new MemoryStream();
             using (GZipStream zip = new GZipStream(temp, CompressionMode.Compress))
             {
-                byte[] buffer = stream.GetBuffer();
+                byte[] buffer = stream.ToArray();
                 zip.Write(buffer, 0, buffer.Length);
             }
             {

@@ -53,6 +53,32 @@ namespace Lansato.DIS.Mapping
         UF341C = 0xAB,
         UF499C = 0xAC,
         /// <summary>
+        /// A cable id with this bit set selects the DIS test.
+        /// </summary>
+        DisFlag = 0x40,
+        /// <summary>
+        /// Vehicle cables with a firing order specification; they carry DisFlag.
+        /// </summary>
+        Subaru_ATT_08 = 0xC0,
+        Subaru_ATT_06 = 0xC1,
+        Subaru_ATT_03 = 0xC2,
+        Subaru_ATS_04 = 0xC3,
+        Subaru_ATS_05 = 0xC4,
+        Toyota_4Cyl_02 = 0xC5,
+        Toyota_4Cyl_09 = 0xC6,
+        Toyota_4Cyl_11 = 0xC7,
+        Toyota_4Cyl_04 = 0xC8,
+        Toyota_4Cyl_05 = 0xC9,
+        Toyota_4Cyl_06 = 0xCA,
+        Toyota_4Cyl_07 = 0xCB,
+        Toyota_4Cyl_010 = 0xCC,
+        Toyota_8Cyl_09 = 0xCD,
+        Hyundai_4Cyl_06 = 0xCE,
+        Hyundai_4Cyl_02 = 0xCF,
+        Kia_8Cyl_01 = 0xD0,
+        Subaru_Preshot_03 = 0xD1,
+        Subaru_Preshot_01 = 0xD2,
+        /// <summary>
         /// From here on the codes fall below 0x81, outside the run of 0x81 to 0xAC above.
         /// </summary>
         FBK = 0x1D,

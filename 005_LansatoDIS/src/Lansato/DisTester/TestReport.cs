@@ -107,7 +107,7 @@ namespace Lansato.DisTester
                     var firingOrderItem = newTestItems.FirstOrDefault(i => i.SystemTested == "Firing Order");
                     if (firingOrderItem != null)
                     {
-                        firingOrderItem.Result = (firingOrderItem.Specification != null) ? (object)"OK" : "Bad";
+                        firingOrderItem.Result = (firingOrderItem.Specification != null) ? "OK" : "Bad";
                     }
                     _testItems = newTestItems;
                 }

@@ -1,0 +1,10 @@
+// Stand-in for the Prinera.VehicleDataLib Version2 buffer OBD2Buffer2 (the proprietary layout is not available).
+namespace Prinera.VehicleDataLib.Structures.Version2
+{
+    /// <summary>
+    /// The OBD2 data of a version-2 upload.
+    /// </summary>
+    public class OBD2Buffer2 : ObdBuffer
+    {
+    }
+}

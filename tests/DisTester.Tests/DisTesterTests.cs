@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DisTester;
+using Xunit;
+
+namespace DisTester.Tests
+{
+    /// <summary>
+    /// The program's jobs: decoding a PC-Link result, saving and opening a result, and Setup.
+    /// Every test points the program at an INI file of its own.
+    /// </summary>
+    [Collection("DisTester")]
+    public class DisTesterTests : IDisposable
+    {
+        private readonly string iniPath = Path.GetTempFileName();
+        private readonly string resultPath = Path.GetTempFileName();
+
+        public DisTesterTests()
+        {
+            File.WriteAllText(iniPath, "[PCLINK-HTV]\r\nWindow Max=-1\r\nAuto Print=0\r\nDisplay NA=1\r\n");
+            Utilities.pathINI = iniPath;
+        }
+
+        public void Dispose()
+        {
+            File.Delete(iniPath);
+            File.Delete(resultPath);
+        }
+
+        /// <summary>
+        /// A frame of the G490 cable (number 0) with every measured byte 0: the quiescent current
+        /// is within its limit, the break current of coil 1 is not.
+        /// </summary>
+        private const string G490Frame = "0F00";
+
+        [Theory]
+        [InlineData("1", 29)]
+        [InlineData("0", 13)]
+        public void PcLinkFrameDecodesIntoRows(string displayNA, int rows)
+        {
+            new IniFile(iniPath).IniWriteValue("PCLINK-HTV", "Display NA", displayNA);
+            var utilities = new Utilities(G490Frame + new string('0', 250));
+
+            var table = utilities.DTDistester(null);
+
+            Assert.Equal("G490", utilities.CableIDName);
+            Assert.Equal(rows, table.Rows.Count);
+            var byCheck = table.Rows.Cast<DataRow>().ToDictionary(r => (string)r["System Tested"]);
+            Assert.Equal(new[] { Utilities.pass, "PASS", "OK" }, Cells(byCheck["QUIESCENT CURRENT"], 0, 1, 4));
+            Assert.Equal(new[] { Utilities.fail, "FAIL", "BAD" }, Cells(byCheck["CURRENT LIMIT"], 0, 1, 4));
+            Assert.Equal(displayNA == "1", byCheck.ContainsKey("LEAKAGE CURRENT"));
+        }
+
+        [Fact]
+        public void ResultIsSavedAndOpenedAgain()
+        {
+            using (var form = ShownForm())
+            {
+                form.DataReceivedHandler(this, new DoWorkEventArgs(Dis4400Result(true, "Pass")));
+                Assert.Equal("All tests passed: COP1", Label(form, "lblState"));
+                Field<TextBox>(form, "txtVehicle").Text = "Sedan 2004";
+
+                Field<SaveFileDialog>(form, "saveFile").FileName = resultPath;
+                Call(form, "RunSaveFile");
+                Call(form, "NewTestDis");
+                Assert.Equal("", Label(form, "lblState"));
+
+                Field<OpenFileDialog>(form, "openFile").FileName = resultPath;
+                Call(form, "openFile_FileOk", form, new CancelEventArgs());
+
+                Assert.Equal("All tests passed: COP1", Label(form, "lblState"));
+                Assert.Equal("Sedan 2004", Field<TextBox>(form, "txtVehicle").Text);
+                var steps = Field<DataSet>(form, "dset").Tables[0];
+                Assert.Equal(new[] { "pass.ico", "PASS", "PRIMARY RESISTANCE" }, Cells(steps.Rows[0], 0, 1, 3));
+                Assert.Equal("V1.2.3", Field<string>(form, "disFirmwareVersion"));
+            }
+        }
+
+        [Fact]
+        public void FailedResultWithoutFailedStepIsReportedFailed()
+        {
+            using (var form = ShownForm())
+            {
+                form.DataReceivedHandler(this, new DoWorkEventArgs(Dis4400Result(false, "Pass")));
+                Assert.Equal("Test failed: COP1", Label(form, "lblState"));
+
+                Call(form, "AddRowsToTable");
+
+                var info = Field<DataTable>(form, "dtResultInfo").Rows[0];
+                Assert.Equal("Failed", info["Status"]);
+            }
+        }
+
+        [Fact]
+        public void SetupWritesTheKeysTheReportReads()
+        {
+            Assert.True(Utilities.CheckSetup());
+            using (var setup = new Setup(() => true, true, null))
+            {
+                setup.Show();
+                setup.Controls["Store Name"].Text = "Main Street Parts";
+                setup.Controls["Counter Person"].Text = "Ann";
+                ((CheckBox)setup.Controls["Display NA"]).Checked = false;
+                ((Button)setup.Controls["btnOk"]).PerformClick();
+            }
+
+            var ini = new IniFile(iniPath);
+            Assert.Equal("Main Street Parts", ini.IniReadValue("PCLINK-HTV", "Store Name"));
+            Assert.Equal("Ann", ini.IniReadValue("PCLINK-HTV", "Counter Person"));
+            Assert.Equal("0", ini.IniReadValue("PCLINK-HTV", "Display NA"));
+            Assert.Equal("0", ini.IniReadValue("PCLINK-HTV", "Auto Print"));
+            Assert.False(Utilities.CheckSetup());
+        }
+
+        /// <summary>
+        /// A DIS-4400 result as the program's start hands it to the window.
+        /// </summary>
+        internal static Dictionary<string, object> Dis4400Result(bool succeeded, string firstStep)
+        {
+            return new Dictionary<string, object>
+            {
+                { "objToolInfo", new Dictionary<string, string> { { "FirmwareVersion", "V1.2.3" }, { "CableId", "COP1" }, { "TestMode", "CopTest" } } },
+                { "objTestItems", new object[]
+                    {
+                        new[] { "", firstStep, "Coil #1", "Primary Resistance", "0.6", "0.3 - 1.5 Ohm", "6" },
+                        new[] { "", "Pass", "Coil #2", "Primary Resistance", "0.7", "0.3 - 1.5 Ohm", "7" },
+                    } },
+                { "objTestResults", new object[] { succeeded, succeeded ? "Passed" : "Failed" } },
+            };
+        }
+
+        internal static DistesterFrm ShownForm()
+        {
+            var form = new DistesterFrm();
+            form.writeDisShellLog = ex => { throw ex; };
+            form.stopTestClicked += (s, e) => { };
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        internal static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        internal static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        private static string Label(Form form, string name)
+        {
+            return Field<Label>(form, name).Text;
+        }
+
+        private static string[] Cells(DataRow row, params int[] columns)
+        {
+            return columns.Select(c => row[c].ToString()).ToArray();
+        }
+    }
+}
