@@ -496,20 +496,37 @@ namespace DisTester
                 // gets the English file. A missing file or viewer shows as a warning.
                 if (Thread.CurrentThread.CurrentCulture.Name == "es-ES")
                 {
-                    Process.Start(Path.Combine(CurrentDirectory, "HelpEsp.pdf"));
+                    OpenWithDefaultProgram(Path.Combine(CurrentDirectory, "HelpEsp.pdf"));
                 }
                 else if (Thread.CurrentThread.CurrentCulture.Name == "fr-FR")
                 {
-                    Process.Start(Path.Combine(CurrentDirectory, "HelpFra.pdf"));
+                    OpenWithDefaultProgram(Path.Combine(CurrentDirectory, "HelpFra.pdf"));
                 }
                 else
                 {
-                    Process.Start(Path.Combine(CurrentDirectory, "HelpEng.pdf"));
+                    OpenWithDefaultProgram(Path.Combine(CurrentDirectory, "HelpEng.pdf"));
                 }
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, Resources.Text_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>
+        /// Opens a file or web address with its default program: the shell on Windows, xdg-open
+        /// elsewhere.
+        /// </summary>
+        /// <param name="target">string</param>
+        private static void OpenWithDefaultProgram(string target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                Process.Start(target);
+            }
+            else
+            {
+                Process.Start("xdg-open", "\"" + target + "\"");
             }
         }
 
@@ -1608,7 +1625,7 @@ namespace DisTester
         {
             try
             {
-                System.Diagnostics.Process.Start("http://www.coil-tester.example");
+                OpenWithDefaultProgram("http://www.coil-tester.example");
             }
             catch (Exception ex)
             {
