@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -41,6 +42,35 @@ namespace DisTester
                 StartDisTest(form);
             };
             form.stopTestClicked += (s, e) => disPoll = null;
+            // The result DataSet comes as e.Result, the showValues flag as the sender.
+            form.printPreviewClicked += (s, e) =>
+            {
+                using (var preview = new PrintPreviewDialog { Document = new ResultReport((DataSet)e.Result, (bool)s), Size = new System.Drawing.Size(850, 700) })
+                {
+                    preview.ShowDialog(form);
+                }
+            };
+            form.autoPrintDataReady += (s, e) =>
+            {
+                try
+                {
+                    new ResultReport((DataSet)e.Result, (bool)s).Print();
+                }
+                catch (Exception ex)
+                {
+                    LogFile.WriteText("Auto print: " + ex.Message);
+                }
+            };
+            form.exportClicked += (s, e) =>
+            {
+                using (var export = new SaveFileDialog { Filter = "CSV files (*.csv)|*.csv", DefaultExt = "csv" })
+                {
+                    if (export.ShowDialog(form) == DialogResult.OK)
+                    {
+                        ResultReport.WriteCsv((DataSet)e.Result, (bool)s, export.FileName);
+                    }
+                }
+            };
             form.FormClosed += (s, e) => CloseDis();
 
             if (Utilities.CheckSetup())
