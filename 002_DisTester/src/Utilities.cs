@@ -1458,16 +1458,16 @@ namespace DisTester
                         else
                         {
                             result = Resources.Result_BAD;
-                            // This retry advances the BreakCurrentCoil1 index, not a quiescent
-                            // index. The recursion only ends after that index passes MaxIndex.
-                            if (cableData.BreakCurrentCoil1_Index < cableData.MaxIndex)
+                            // This retry advances the quiescent index. The recursion only ends
+                            // after that index passes MaxIndex.
+                            if (cableData.QuiescentCurrent_Index < cableData.MaxIndex)
                             {
-                                cableData.BreakCurrentCoil1_Index++;
+                                cableData.QuiescentCurrent_Index++;
                                 result = Result(ref cableData, systemTestedName);
                             }
                             else
                             {
-                                cableData.BreakCurrentCoil1_Index++;
+                                cableData.QuiescentCurrent_Index++;
                             }
                         }
                     }
@@ -2135,7 +2135,7 @@ namespace DisTester
                             }
                             else
                             {
-                                check1 = RefVol > MinRefVol_ && RefVol < MaxRefVol_ ? false : true;
+                                check1 = RefVol < MinRefVol_ || RefVol > MaxRefVol_ ? false : true;
                             }
                         }
                         else
@@ -2151,7 +2151,7 @@ namespace DisTester
                             {
                                 int MinChargeVoltage_ = int.Parse(MinChargeVoltage);
                                 int MaxChargeVoltage_ = int.Parse(MaxChargeVoltage);
-                                check1 = ChargeVoltage > MinChargeVoltage_ && ChargeVoltage < MaxChargeVoltage_ ? false : true;
+                                check1 = ChargeVoltage < MinChargeVoltage_ || ChargeVoltage > MaxChargeVoltage_ ? false : true;
                             }
                             else
                             {
@@ -2163,7 +2163,7 @@ namespace DisTester
                                 {
                                     int MinOffset_ = int.Parse(MinOffset);
                                     int MaxOffset_ = int.Parse(MaxOffset);
-                                    check1 = Offset > MinOffset_ && Offset < MaxOffset_ ? false : true;
+                                    check1 = Offset < MinOffset_ || Offset > MaxOffset_ ? false : true;
                                 }
                                 else
                                 {
@@ -2201,7 +2201,7 @@ namespace DisTester
                                             {
                                                 int MinR0V_ = int.Parse(MinR0V);
                                                 int MaxR0V_ = int.Parse(MaxR0V);
-                                                check1 = R0V < MinR0V_ && R0V > MaxR0V_ ? false : true;
+                                                check1 = R0V < MinR0V_ || R0V > MaxR0V_ ? false : true;
                                             }
                                             else
                                             {
@@ -2214,7 +2214,7 @@ namespace DisTester
                                                 {
                                                     int MinBatteryVoltage_ = int.Parse(MinBatteryVoltage);
                                                     int MaxBatteryVoltage_ = int.Parse(MaxBatteryVoltage);
-                                                    check1 = BatteryVoltage < MinBatteryVoltage_ && BatteryVoltage > MaxBatteryVoltage_ ? false : true;
+                                                    check1 = BatteryVoltage < MinBatteryVoltage_ || BatteryVoltage > MaxBatteryVoltage_ ? false : true;
                                                 }
                                                 else
                                                 {
@@ -2226,7 +2226,7 @@ namespace DisTester
                                                     {
                                                         int MinReferenceVolts_ = int.Parse(MinReferenceVolts);
                                                         int MaxReferenceVolts_ = int.Parse(MaxReferenceVolts);
-                                                        check1 = ReferenceVolts > MinReferenceVolts_ && ReferenceVolts < MaxReferenceVolts_ ? false : true;
+                                                        check1 = ReferenceVolts < MinReferenceVolts_ || ReferenceVolts > MaxReferenceVolts_ ? false : true;
                                                     }
                                                     else
                                                     {
@@ -2238,7 +2238,7 @@ namespace DisTester
                                                         {
                                                             int MinP0_ = int.Parse(MinP0);
                                                             int MaxP0_ = int.Parse(MaxP0);
-                                                            check1 = P0 > MinP0_ && P0 < MaxP0_ ? false : true;
+                                                            check1 = P0 < MinP0_ || P0 > MaxP0_ ? false : true;
                                                         }
                                                         else
                                                         {
@@ -2250,7 +2250,7 @@ namespace DisTester
                                                             {
                                                                 int MinP1_ = int.Parse(MinP1);
                                                                 int MaxP1_ = int.Parse(MaxP1);
-                                                                check1 = P1 > MinP1_ && P1 < MaxP1_ ? false : true;
+                                                                check1 = P1 < MinP1_ || P1 > MaxP1_ ? false : true;
                                                             }
                                                             else
                                                             {
@@ -2262,7 +2262,7 @@ namespace DisTester
                                                                 {
                                                                     int MinP2_ = int.Parse(MinP2);
                                                                     int MaxP2_ = int.Parse(MaxP2);
-                                                                    check1 = P2 > MinP2_ && P2 < MaxP2_ ? false : true;
+                                                                    check1 = P2 < MinP2_ || P2 > MaxP2_ ? false : true;
                                                                 }
                                                                 else
                                                                 {
@@ -3404,9 +3404,9 @@ namespace DisTester
                     // Row i is check i, matching GetSystemTested. Null entries come from hidden
                     // N/A checks.
                     objDis = new object[29];
-                    // The column count is taken from row 0, the quiescent check. If that row is
-                    // hidden, Length throws here and the catch below returns the empty table.
-                    lengthOfArray = GetDistesters(0).Length;
+                    // The column count is taken from the table, which matches the length of
+                    // every row built by GetDistesters.
+                    lengthOfArray = dt.Columns.Count;
                     for (int i = 0; i < objDis.Length; i++)
                     {
                         objDis.SetValue(GetDistesters(i), i);

@@ -57,6 +57,20 @@ namespace DisTester.Tests
             Assert.Equal(displayNA == "1", byCheck.ContainsKey("LEAKAGE CURRENT"));
         }
 
+        /// <summary>
+        /// Cable D1930 (33) with its reference voltages in bytes 55 to 65: motor 0-35, SEN 200-255
+        /// and CAMS 0-35 are checked, the others have no limits.
+        /// </summary>
+        [Theory]
+        [InlineData(20, 20, "PASS", "GOOD")]
+        [InlineData(0, 100, "FAIL", "BAD")]
+        public void ReferenceVoltIsJudgedAgainstItsLimits(byte motor, byte cams, string passFail, string result)
+        {
+            var row = Decode(33, 55, motor, 0, 0, 0, 220, 0, cams)[DisTester.Properties.Resources.SystemTested_ReferenceVolt];
+
+            Assert.Equal(new[] { passFail, result }, Cells(row, 1, 4));
+        }
+
         [Fact]
         public void ResultIsSavedAndOpenedAgain()
         {
@@ -116,6 +130,19 @@ namespace DisTester.Tests
             Assert.Equal("0", ini.IniReadValue("PCLINK-HTV", "Display NA"));
             Assert.Equal("0", ini.IniReadValue("PCLINK-HTV", "Auto Print"));
             Assert.False(Utilities.CheckSetup());
+        }
+
+        /// <summary>
+        /// The rows, by check, of a PC-Link frame of a cable whose bytes from <paramref name="at"/>
+        /// on are the values given and 0 elsewhere.
+        /// </summary>
+        private static Dictionary<string, DataRow> Decode(byte cable, int at, params byte[] values)
+        {
+            var bytes = new byte[126];
+            bytes[0] = cable;
+            values.CopyTo(bytes, at);
+            var table = new Utilities("0F" + BitConverter.ToString(bytes).Replace("-", "")).DTDistester(null);
+            return table.Rows.Cast<DataRow>().ToDictionary(r => (string)r["System Tested"]);
         }
 
         /// <summary>
