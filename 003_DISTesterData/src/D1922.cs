@@ -216,7 +216,7 @@ public class  D1922 : ICableData
 		
 		//DEFAULT_ITEM
 		retValue[0]    =  "Dwell - Low RPM";
-		retValue[1]    =  "LRD_L = 21208";
+		retValue[1]    =  "LRD_L = 21966";
 		retValue[2]    =  "LRD_H = 27092";
 		retValue[3]    =  "LRD_SPEC = 21% - 26%";
 		
