@@ -155,7 +155,7 @@ namespace DISTester.Data
 
         public string[] Dwell_high()
         {
-            string[] D1977Dwell_high = new string[] { "Dwell - High RPM", "HRD_L = 6027 ", "HRD_H = 7923", "HRD_SPEC = 42% - 53%" };
+            string[] D1977Dwell_high = new string[] { "Dwell - High RPM", "HRD_L = 6027 ", "HRD_H = 7393", "HRD_SPEC = 42% - 53%" };
             return D1977Dwell_high;
         }
 
