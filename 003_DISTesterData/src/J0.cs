@@ -274,8 +274,8 @@ namespace DISTester.Data
     }
 
     /// <summary>
-    /// Idle and high dwell share the low value 5579 but have different high values, 36005 and
-    /// 14955, matching their different percentage specs.
+    /// Idle and high dwell have low values 5579 and 2034 and high values 36005 and 14955, matching
+    /// their different percentage specs.
     /// </summary>
     public string[] Dwell_idle()
     {
@@ -291,7 +291,7 @@ namespace DISTester.Data
     {
       string[] ret = new string[4];
       ret[0] = "Dwell - High RPM";
-      ret[1] = "HRD_L = 5579";
+      ret[1] = "HRD_L = 2034";
       ret[2] = "HRD_H = 14955";
       ret[3] = "HRD_SPEC = 10% - 75%";
       return ret;

@@ -71,6 +71,18 @@ namespace DisTester.Tests
             Assert.Equal(new[] { passFail, result }, Cells(row, 1, 4));
         }
 
+        /// <summary>
+        /// Cable J0 (5) with a high-RPM dwell of 3000 in bytes 26 to 28: 15% of its window, inside
+        /// the spec of 10% - 75%.
+        /// </summary>
+        [Fact]
+        public void HighRpmDwellWithinSpecPasses()
+        {
+            var row = Decode(5, 26, 0x00, 0x0B, 0xB8)[DisTester.Properties.Resources.SystemTested_DwellHighRPM];
+
+            Assert.Equal("PASS", row[1]);
+        }
+
         [Fact]
         public void ResultIsSavedAndOpenedAgain()
         {
