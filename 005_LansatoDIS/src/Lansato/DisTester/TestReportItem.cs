@@ -64,12 +64,12 @@ namespace Lansato.DisTester
             else
             {
                 // SpecificationLowValue and SpecificationHighValue return 0 without a dash, so the
-                // "<" and ">" forms always show 0%.
+                // "<" and ">" forms read their single limit from Specification itself.
                 if (this.Specification.Contains("<"))
-                    this.Specification += string.Format("({0}%)", specHighPerc.ToString("0"));
+                    this.Specification += string.Format("({0}%)", (ExtractNumberFromString(this.Specification) * freqHigh / 10.0).ToString("0"));
 
                 else if (this.Specification.Contains(">"))
-                    this.Specification += string.Format("({0}%)", specLowPerc.ToString("0"));
+                    this.Specification += string.Format("({0}%)", (ExtractNumberFromString(this.Specification) * freqLow / 10.0).ToString("0"));
             }
         }
 
