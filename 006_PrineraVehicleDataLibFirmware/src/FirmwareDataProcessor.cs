@@ -189,11 +189,13 @@ namespace Prinera.VehicleDataLib.Firmware
         mlist.AddRange(pidmatchs.Cast<Match>().Select(x => Convert.ToByte(x.Value.Split(':')[0], 16)));
 
         // One 32-bit support word per range: MIDs 0x00-0x1F, 0x20-0x3F, 0x40-0x5F; a MID of 0x60
-        // or more would index past this list and throw.
+        // or more has no word in this list and is skipped.
         var supportMIDs = new List<int>() {0, 0, 0};
         foreach (var mid in mlist)
         {
           var partindex = mid/0x20;
+          if (partindex >= supportMIDs.Count)
+            continue;
           var byteindex = mid%0x20;
           // Bit 1 of each 32-bit word maps to the top bit, so bit = 32 - (mid % 0x20); e.g. MID
           // 0x0C sets 1 << 20. A MID that is a multiple of 0x20 gives a shift of 32, which C#
@@ -203,9 +205,9 @@ namespace Prinera.VehicleDataLib.Firmware
 
         // Mark each block's "next range supported" flag (bit 0) when any higher MID is set, so the
         // parser walks into the 0x21-0x40 and 0x41-0x60 ranges.
-        if (supportMIDs[2] > 0)
+        if (supportMIDs[2] != 0)
           supportMIDs[1] = supportMIDs[1] | 0x01;
-        if (supportMIDs[1] > 0)
+        if (supportMIDs[1] != 0)
           supportMIDs[0] = supportMIDs[0] | 0x01;
 
         //fill pid and data

@@ -22,6 +22,20 @@ namespace VehicleDataLib.Tests
             Assert.Equal(new[] { "P0301", "P0420" }, ecu.StoredDTCs.Select(c => c.Code));
         }
 
+        /// <summary>
+        /// PID 0x21 sets the top bit of its range's support word; PID 0x61 lies past the ranges.
+        /// </summary>
+        [Fact]
+        public void ParseVehicleData_KeepsTopBitRangeAndSkipsPidPastRanges()
+        {
+            var raw = FirmwareRawData.FromString("FF:\n$01,00,P0301,21:0010,61:80 --");
+
+            var ecu = new FirmwareDataProcessor().ParseVehicleData(raw).OBD2Data.ECUData;
+
+            Assert.Equal(new[] { "DTC that caused freeze frame=P0301", "Distance traveled with MIL on=16km" },
+                         ecu.FreezeFrame.Select(f => f.Name + "=" + f.ValueStr + f.Unit));
+        }
+
         [Theory]
         [InlineData("0101486B10410181076504F6486B184101000100000E", Protocol.ISO9141, 0x10, 0x18)]
         [InlineData("01017E84101810765047E9410100010000", Protocol.CAN, 0xE8, 0xE9)]
