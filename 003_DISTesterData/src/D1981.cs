@@ -190,7 +190,7 @@ namespace DISTester.Data
 
         public string[] Dwell_crank()     
         {
-            // The dwell pairs shrink as the RPM point rises: crank 100320-108472, low 21208-27092,
+            // The dwell pairs shrink as the RPM point rises: crank 100320-108472, low 21966-27092,
             // idle 10600-13521, high 4315-6995. In every _L/_H pair in this class the _L value is
             // below the _H value.
             string[] Data = { "Dwell - Crank RPM", 
@@ -203,7 +203,7 @@ namespace DISTester.Data
         public string[] Dwell_low()     
         {
             string[] Data = { "Dwell - Low RPM", 
-                                 "LRD_L = 21208",
+                                 "LRD_L = 21966",
                                  "LRD_H = 27092",
                                  "LRD_SPEC = 21% - 26%"};
             return Data;

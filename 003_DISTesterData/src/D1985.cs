@@ -230,7 +230,7 @@ namespace DISTester.Data
 			return new[]
 			{
 				"Dwell - Low RPM",
-				"LRD_L = 21208",
+				"LRD_L = 21966",
 				"LRD_H = 27092",
 				"LRD_SPEC = 21% - 26%"
 			};
