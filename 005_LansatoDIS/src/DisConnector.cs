@@ -44,8 +44,8 @@ namespace Lansato.DIS
             paramBuffer.Raw[0] = (byte)(GetTestModeByCableId(GetToolInfo().CableId) == TestMode.CopTest ? 0x11 : 0x22);
 
             DisResponseBuffer responseBuffer = ExecuteCommand(DisRequestCommandId.StartTest, paramBuffer);
-            // A first response command byte of 0x53 counts as success.
-            return responseBuffer.Command[0] == 0x53;
+            // An AckMsg response counts as success.
+            return responseBuffer.Command[0] == (byte)DisResponseMessageId.AckMsg;
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Lansato.DIS
             Array.Copy(BitConverter.GetBytes(month), 0, paramBuffer.Raw, 24, 4);
             Array.Copy(BitConverter.GetBytes(year), 0, paramBuffer.Raw, 28, 4);
 
-            DisResponseBuffer responseBuffer = ExecuteCommand(DisRequestCommandId.SetTime, paramBuffer);
+            ExecuteCommand(DisRequestCommandId.SetTime, paramBuffer);
             return true;
         }
 
@@ -72,9 +72,9 @@ namespace Lansato.DIS
             DisToolInfo toolInfo = new DisToolInfo();
 
             DisResponseBuffer responseBuffer = ExecuteCommand(DisRequestCommandId.ReadSys);
-            // Version strings are read only when the response byte is 0x51; otherwise they stay
-            // unset, and the cable is still queried.
-            if (responseBuffer.Command[0] == 0x51)
+            // Version strings are read only from a SysInforMsg response; otherwise they stay unset,
+            // and the cable is still queried.
+            if (responseBuffer.Command[0] == (byte)DisResponseMessageId.SysInforMsg)
             {
                 UTF8Encoding utf8Encoding = new UTF8Encoding();
 
@@ -101,13 +101,12 @@ namespace Lansato.DIS
         public CableId GetCableId()
         {            
             DisResponseBuffer responseBuffer = ExecuteCommand(DisRequestCommandId.CableDetect);
-            if (responseBuffer.Command[0] == 0x53)
+            if (responseBuffer.Command[0] == (byte)DisResponseMessageId.AckMsg)
             {
                 // Only byte values defined in CableId are accepted; anything else returns Unknown.
                 if (Enum.GetName(typeof(CableId), responseBuffer.Data[1]) != null)
                 {
-                    byte cableId = responseBuffer.Data[1];
-                    return (CableId)cableId;
+                    return (CableId)responseBuffer.Data[1];
                 }
             }            
 
@@ -115,7 +114,7 @@ namespace Lansato.DIS
         }
 
         /// <summary>
-        /// Returns null unless the response command byte is 'R'.
+        /// Returns null unless the response is a ResultMsg.
         /// </summary>
         public TestReport GetTestResults()
         {
@@ -125,7 +124,7 @@ namespace Lansato.DIS
 
             byte[] mainData = responseBuffer.Data;
 
-            if (responseBuffer.Command[0] == 'R')
+            if (responseBuffer.Command[0] == (byte)DisResponseMessageId.ResultMsg)
             {
                 CableId cableId = (CableId)mainData[1];
                 testReport = new TestReport(GetTestModeByCableId(cableId), mainData);
