@@ -112,13 +112,12 @@ namespace Prinera.VehicleDataLib.USBBulkLibrary
         {
             var inBuffer = new byte[BSize];
             uint bytesReceived = 0;
-            var numBytesToRead = Convert.ToUInt32(BSize);
             var success = false;
 
             var asyncDelegate = new ReadFromDeviceDelegate(_device.ReadViaBulkTransfer);
             // Returns at once; each call posts one read of up to 2048 bytes, and the caller must
             // call again to keep receiving.
-            asyncDelegate.BeginInvoke(Convert.ToByte(_device.MyDevInfo.bulkInPipe), numBytesToRead, ref inBuffer,
+            asyncDelegate.BeginInvoke(_device.MyDevInfo.bulkInPipe, BSize, ref inBuffer,
                 ref bytesReceived, ref success, GetReceivedBulkData, asyncDelegate);
         }
 

@@ -80,8 +80,7 @@ namespace Lansato.DisTester
         {
             get
             {
-                string numberString = Result;
-                return ExtractNumberFromString(numberString);
+                return ExtractNumberFromString(Result);
             }
         }
 
