@@ -40,7 +40,7 @@ namespace Prinera.VehicleDataLib.Firmware
 
       vehicleData.OBD2Data = new OBD2Data();
 
-      var eucu = new ControlUnitData();
+      var ecu = new ControlUnitData();
       var tcu = new ControlUnitData();
 
       // The first monitor response is treated as the engine unit and the second as the
@@ -48,9 +48,9 @@ namespace Prinera.VehicleDataLib.Firmware
       if (rawMonitorData.Count > 0)
       {
         var firstMonitor = rawMonitorData.ElementAt(0);
-        eucu.Protocol = protocol;
-        eucu.Address = firstMonitor.Key;
-        eucu.MonitorStatuses = firstMonitor.Value;
+        ecu.Protocol = protocol;
+        ecu.Address = firstMonitor.Key;
+        ecu.MonitorStatuses = firstMonitor.Value;
 
         if (rawMonitorData.Count > 1)
         {
@@ -65,7 +65,7 @@ namespace Prinera.VehicleDataLib.Firmware
       if (ffList.Count > 0)
       {
         // Freeze frames are paired by position, independently of the monitor order.
-        eucu.FreezeFrame = ffList[0];
+        ecu.FreezeFrame = ffList[0];
 
         if (ffList.Count > 1)
         {
@@ -75,21 +75,21 @@ namespace Prinera.VehicleDataLib.Firmware
 
       //add MIL
       if (!String.IsNullOrEmpty(rawData.MilDTC))
-        eucu.MilDTC = rawData.MilDTC.Replace("\"", "");
+        ecu.MilDTC = rawData.MilDTC.Replace("\"", "");
 
       //add stored & pending codes
       if (!String.IsNullOrEmpty(rawData.StoredDTCs))
-        eucu.StoredDTCs = BuildDTCCollectionFromRaw(rawData.StoredDTCs, "Stored Codes");
+        ecu.StoredDTCs = BuildDTCCollectionFromRaw(rawData.StoredDTCs, "Stored Codes");
 
       if (!String.IsNullOrEmpty(rawData.PendingDTCs))
-        eucu.PendingDTCs = BuildDTCCollectionFromRaw(rawData.PendingDTCs, "Pending Codes");
+        ecu.PendingDTCs = BuildDTCCollectionFromRaw(rawData.PendingDTCs, "Pending Codes");
 
-      eucu.VehicleInformation = new VehicleInformation
+      ecu.VehicleInformation = new VehicleInformation
                                   {
                                     VIN = rawData.VIN
                                   };
 
-      vehicleData.OBD2Data.ECUData = eucu;
+      vehicleData.OBD2Data.ECUData = ecu;
       vehicleData.OBD2Data.TCUData = tcu;
 
       return vehicleData;
@@ -108,7 +108,7 @@ namespace Prinera.VehicleDataLib.Firmware
       {
         fwToolInfo.Monitors = new Lansato.Utilities.Shared.Model.MonitorCollection();
         var firstMonitor = rawMonitorData.ElementAt(0);        
-        foreach (var monitor in firstMonitor.Value.AsEnumerable())
+        foreach (var monitor in firstMonitor.Value)
         {
           // The long lamp name is shortened to MIL for the tool summary.
           fwToolInfo.Monitors.Add(new Lansato.Utilities.Shared.Model.Monitor(monitor.Name.Replace(MILFull, MIL), monitor.Value));
@@ -177,9 +177,9 @@ namespace Prinera.VehicleDataLib.Firmware
         var dtcmatch = Regex.Match(frame.Value, GlobalCodePattern);
         if (dtcmatch.Success)
         {
-          var tmp = DTCParser.RevertParseSAE(dtcmatch.Value);
+          var dtcBytes = DTCParser.RevertParseSAE(dtcmatch.Value);
           // The fault code's encoded bytes go at fixed offset 8 of the freeze-frame buffer.
-          Array.Copy(tmp, 0, buffer, 8, tmp.Length);
+          Array.Copy(dtcBytes, 0, buffer, 8, dtcBytes.Length);
           mlist.Add(0x02);
         }
 
@@ -193,14 +193,14 @@ namespace Prinera.VehicleDataLib.Firmware
         var supportMIDs = new List<int>() {0, 0, 0};
         foreach (var mid in mlist)
         {
-          var partindex = mid/0x20;
-          if (partindex >= supportMIDs.Count)
+          var wordIndex = mid/0x20;
+          if (wordIndex >= supportMIDs.Count)
             continue;
-          var byteindex = mid%0x20;
+          var bitIndex = mid%0x20;
           // Bit 1 of each 32-bit word maps to the top bit, so bit = 32 - (mid % 0x20); e.g. MID
           // 0x0C sets 1 << 20. A MID that is a multiple of 0x20 gives a shift of 32, which C#
           // masks to 0 and lands on bit 0 of the next block's word.
-          supportMIDs[partindex] = supportMIDs[partindex] | (1 << (32 - byteindex));
+          supportMIDs[wordIndex] = supportMIDs[wordIndex] | (1 << (32 - bitIndex));
         }
 
         // Mark each block's "next range supported" flag (bit 0) when any higher MID is set, so the
@@ -283,13 +283,13 @@ namespace Prinera.VehicleDataLib.Firmware
       return new DTCCollection { Group = name }.Apply(c => c.AddRange(dtccodes.Select(x => new DTCItem() { Code = x })));
     }
 
-    private static KeyValuePair<ushort, List<MonitorStatusItem>> MakeMonitorPair(string milRaw, int pLength = 4)
+    private static KeyValuePair<ushort, List<MonitorStatusItem>> MakeMonitorPair(string response, int pLength = 4)
     {
       // The two hex digits after the protocol header are the control unit address used as the key.
-      var milNum = Convert.ToByte(milRaw.Substring(pLength, 2), 16);
+      var address = Convert.ToByte(response.Substring(pLength, 2), 16);
 
       // Skips the address and four more hex digits, then reads the 8-digit status mask.
-      var bitMask = Convert.ToUInt32(milRaw.Substring(pLength + 2 + 4, 8), 16);
+      var bitMask = Convert.ToUInt32(response.Substring(pLength + 2 + 4, 8), 16);
 
       var combMask = BitConverter.GetBytes(bitMask).Reverse();
       // The four leading zero bytes pad the mask into the 8-byte layout the full monitor status
@@ -300,7 +300,7 @@ namespace Prinera.VehicleDataLib.Firmware
       var mss = CommonControlUnitParser.ParseFullMonitorStatus(result.ToArray());
 
 
-      return new KeyValuePair<ushort, List<MonitorStatusItem>>(milNum, mss);
+      return new KeyValuePair<ushort, List<MonitorStatusItem>>(address, mss);
     }
   }
 }
