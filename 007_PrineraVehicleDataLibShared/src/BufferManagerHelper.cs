@@ -27,10 +27,10 @@ namespace Prinera.VehicleDataLib.Shared
                 zip.Write(buffer, 0, buffer.Length);
             }
             {
-                byte[] _buffer = temp.GetBuffer();
+                byte[] bytes = temp.GetBuffer();
                 Crypto crypto = new Crypto(Crypto.Provider.RijndaelManaged);
-                _buffer = crypto.Encrypt(_buffer, "YOUR_ENCRYPTION_KEY");
-                return Convert.ToBase64String(_buffer, Base64FormattingOptions.None);
+                bytes = crypto.Encrypt(bytes, "YOUR_ENCRYPTION_KEY");
+                return Convert.ToBase64String(bytes, Base64FormattingOptions.None);
             }
         }
 
@@ -49,10 +49,10 @@ namespace Prinera.VehicleDataLib.Shared
                 zip.Write(buffer, 0, buffer.Length);
             }
             {
-                byte[] _buffer = temp.GetBuffer();
+                byte[] bytes = temp.GetBuffer();
                 Crypto crypto = new Crypto(Crypto.Provider.RijndaelManaged);
-                _buffer = crypto.Encrypt(_buffer, "YOUR_ENCRYPTION_KEY");
-                return Convert.ToBase64String(_buffer, Base64FormattingOptions.None);
+                bytes = crypto.Encrypt(bytes, "YOUR_ENCRYPTION_KEY");
+                return Convert.ToBase64String(bytes, Base64FormattingOptions.None);
             }
         }
 
@@ -103,7 +103,7 @@ namespace Prinera.VehicleDataLib.Shared
                 {
                     throw new FormatException("The encoded data is shorter than its header length.");
                 }
-                byte[] payloadHeader = new byte[(byte)dataEncoded[0]];
+                byte[] payloadHeader = new byte[dataEncoded[0]];
                 byte[] payloadDataEncrypted = new byte[dataEncoded.Length - payloadHeader.Length - 1];
 
                 System.Array.Copy(dataEncoded, 1, payloadHeader, 0, payloadHeader.Length);

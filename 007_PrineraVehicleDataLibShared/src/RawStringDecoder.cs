@@ -31,13 +31,11 @@ namespace Prinera.VehicleDataLib.Shared
            
                 // Any failure here, including null data when reading UsbProductId, sends the
                 // string to the version-2 reader.
-                FacadeRawDataVersion1 aFacadeRawDataVersion1 = new FacadeRawDataVersion1(rawData, true, true, (Enums.Device.UsbProductId) data.UsbProductId, Language.Empty, true);
-                _facadeManager = aFacadeRawDataVersion1;
+                _facadeManager = new FacadeRawDataVersion1(rawData, true, true, (Enums.Device.UsbProductId) data.UsbProductId, Language.Empty, true);
             }
             catch
             {
-                FacadeRawDataVersion2 aFacadeRawDataVersion2 = new FacadeRawDataVersion2(rawData, Language.Empty);
-                _facadeManager = aFacadeRawDataVersion2;
+                _facadeManager = new FacadeRawDataVersion2(rawData, Language.Empty);
             }
             
         }
