@@ -556,13 +556,9 @@ namespace DISTester.Data {
 			return retval;
 		}
 		
-		/// <summary>
-		/// Returns the literal 1 rather than the private constant. Both hold the same value today,
-		/// so changing one means changing the other.
-		/// </summary>
 		public int MaxIndex {
 			get {
-				return 1;
+				return _MaxIndex;
 			}
 		}
 		

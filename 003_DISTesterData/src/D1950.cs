@@ -521,9 +521,7 @@ namespace DISTester.Data
         {
             get
             {
-                // This returns the literal 2, not the _MaxIndex field. If the number of variants
-                // changes, both must be changed together.
-                return 2;
+                return _MaxIndex;
             }
         }
 

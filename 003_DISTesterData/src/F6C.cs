@@ -510,14 +510,14 @@ namespace DISTester.Data
 			return array;
 		}
 		/// <summary>
-		/// This always returns the literal 2, the number of limit sets a getter can choose between.
-		/// Setters on the _Index properties do not check against it.
+		/// This is the number of limit sets a getter can choose between. Setters on the _Index
+		/// properties do not check against it.
 		/// </summary>
 		public int MaxIndex
 		{
 			get
 			{
-				return 2;
+				return _MaxIndex;
 			}
 		}
 		/// <summary>

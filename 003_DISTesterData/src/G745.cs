@@ -71,15 +71,11 @@ namespace DISTester.Data
 
 		private int _LED_Index;
 
-		/// <summary>
-		/// This getter returns the literal 1 rather than reading _MaxIndex, so changing the
-		/// constant alone does not change what callers see.
-		/// </summary>
 		public int MaxIndex
 		{
 			get
 			{
-				return 1;
+				return _MaxIndex;
 			}
 		}
 
