@@ -293,7 +293,7 @@ namespace DisTester
         /// </summary>
         /// <param name="byteNo"></param>
         /// <returns></returns>
-        private int SetLED(int byteNo)
+        private int GetLedIndex(int byteNo)
         {
             int byNo = 0;
             try
@@ -333,16 +333,16 @@ namespace DisTester
             // The cable ID is the first pair after the two skipped characters. If GetHexNumbers
             // returned null, this line throws inside the constructor.
             hex = GetHexNumbers()[0];
-            _cableID = CableIDFromHexNumber(hex);
+            _cableID = IntFromHexNumber(hex);
             CableIDName = GetCableValue(_cableID);
         }
 
         /// <summary>
-        /// return cable-id int value from hex number
+        /// return int value from hex number
         /// </summary>
         /// <param name="hex"></param>
         /// <returns></returns>
-        private int CableIDFromHexNumber(string hex)
+        private int IntFromHexNumber(string hex)
         {
             // The value is parsed as unsigned hex text with no prefix. Concatenated pairs form a
             // big-endian value: "01"+"02"+"03" gives 0x010203 = 66051.
@@ -427,8 +427,8 @@ namespace DisTester
                         {
                             int maxPdownD = Int32.Parse(maxPdown);
                             int minPdownD = Int32.Parse(minPdown);
-                            int maxForPdownD = CableIDFromHexNumber(GetHexNumbers()[30]);
-                            int minForPdownD = CableIDFromHexNumber(GetHexNumbers()[29]);
+                            int maxForPdownD = IntFromHexNumber(GetHexNumbers()[30]);
+                            int minForPdownD = IntFromHexNumber(GetHexNumbers()[29]);
                             if (minForPdownD < minPdownD)
                             {
                                 Values = GetValue(16);
@@ -735,7 +735,7 @@ namespace DisTester
                         int id = int.Parse(cm);
                         // The firing order is checked as an exact match of byte 7 against the
                         // table value.
-                        var hex_cm = CableIDFromHexNumber(GetHexNumbers()[7]);
+                        var hex_cm = IntFromHexNumber(GetHexNumbers()[7]);
                         if (hex_cm == id)
                         {
                             passfail = PassFailEnum.PassFail_PASS;
@@ -1442,7 +1442,7 @@ namespace DisTester
                 case SystemTested.SystemTested_QuiescentCurrent:
                     // Byte 1 is the quiescent current, which must be at or below the single limit
                     // in index 1.
-                    dec_quiescent = CableIDFromHexNumber(GetHexNumbers()[1]);
+                    dec_quiescent = IntFromHexNumber(GetHexNumbers()[1]);
                     qui = Regex.Split(cableData.QuiescentCurrent()[1], " = ")[1];
                     if (qui.Equals("N/A"))
                     {
@@ -1487,9 +1487,9 @@ namespace DisTester
                     result = GetResultText(GetValue(6), "bcoil");
                     break;
                 case SystemTested.SystemTested_CurrentLimit:
-                    int limitCurrent = CableIDFromHexNumber(GetHexNumbers()[6]);
+                    int limitCurrent = IntFromHexNumber(GetHexNumbers()[6]);
                     // The current limit is GOOD only when byte 6 reads FF (255).
-                    if (limitCurrent == CableIDFromHexNumber("FF"))
+                    if (limitCurrent == IntFromHexNumber("FF"))
                     {
                         result = Resources.Result_GOOD;
                     }
@@ -1516,7 +1516,7 @@ namespace DisTester
                     else
                     {
                         int id = Int32.Parse(cm);
-                        var hex_cm = CableIDFromHexNumber(GetHexNumbers()[7]);
+                        var hex_cm = IntFromHexNumber(GetHexNumbers()[7]);
                         if (hex_cm == id)
                         {
                             result = Resources.Result_OK;
@@ -1549,7 +1549,7 @@ namespace DisTester
                         int firingTime_bypass_Max_D = int.Parse(firingTime_bypass_Max);
                         // The bypass firing time is bytes 8 to 10, read as one 24-bit big-endian
                         // value.
-                        int decFiringTime_bypass = CableIDFromHexNumber(GetHexNumbers()[8] + GetHexNumbers()[9] + GetHexNumbers()[10]);
+                        int decFiringTime_bypass = IntFromHexNumber(GetHexNumbers()[8] + GetHexNumbers()[9] + GetHexNumbers()[10]);
                         if (decFiringTime_bypass <= firingTime_bypass_Max_D && decFiringTime_bypass >= firingTime_bypass_Min_D)
                         {
                             result = Resources.Result_GOOD;
@@ -1580,7 +1580,7 @@ namespace DisTester
                     {
                         int FiringTime_est_Min_D = int.Parse(FiringTime_est_Min);
                         int FiringTime_est_Max_D = int.Parse(FiringTime_est_Max);
-                        int decFiringTime_est = CableIDFromHexNumber(GetHexNumbers()[11] + GetHexNumbers()[12] + GetHexNumbers()[13]);
+                        int decFiringTime_est = IntFromHexNumber(GetHexNumbers()[11] + GetHexNumbers()[12] + GetHexNumbers()[13]);
                         if (decFiringTime_est <= FiringTime_est_Max_D && decFiringTime_est >= FiringTime_est_Min_D)
                         {
                             result = Resources.Result_GOOD;
@@ -1777,8 +1777,8 @@ namespace DisTester
                     {
                         int maxPdownD = Int32.Parse(maxPdown);
                         int minPdownD = Int32.Parse(minPdown);
-                        int maxForPdownD = CableIDFromHexNumber(GetHexNumbers()[30]);
-                        int minForPdownD = CableIDFromHexNumber(GetHexNumbers()[29]);
+                        int maxForPdownD = IntFromHexNumber(GetHexNumbers()[30]);
+                        int minForPdownD = IntFromHexNumber(GetHexNumbers()[29]);
                         // The pull-down is GOOD only if byte 29 is at or above the minimum and
                         // byte 30 is at or below the maximum.
                         if (minForPdownD >= minPdownD && maxForPdownD <= maxPdownD)
@@ -2003,8 +2003,8 @@ namespace DisTester
                     int val_ReferenceOutputs = int.Parse(GetValue(27));
                     // Byte 52 is compared with the EST value and byte 53 with the GRG value from
                     // the cable table.
-                    int hex_52 = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[52]).ToString());
-                    int hex_53 = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[53]).ToString());
+                    int hex_52 = Int32.Parse(IntFromHexNumber(GetHexNumbers()[52]).ToString());
+                    int hex_53 = Int32.Parse(IntFromHexNumber(GetHexNumbers()[53]).ToString());
                     // Split value
                     var Min = Regex.Split(cableData.ReferenceOutputs()[1], " = ")[1];
                     var Max = Regex.Split(cableData.ReferenceOutputs()[2], " = ")[1];
@@ -2077,17 +2077,17 @@ namespace DisTester
                 case SystemTested.SystemTested_ReferenceVolt:
                     bool check1 = false;
                     // Split value
-                    int RefVol = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[55]).ToString());
-                    int ChargeVoltage = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[56]).ToString());
-                    int Offset = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[57]).ToString());
-                    int R6V = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[58]).ToString());
-                    int R5V = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[59]).ToString());
-                    int R0V = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[60]).ToString());
-                    int BatteryVoltage = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[61]).ToString());
-                    int ReferenceVolts = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[62]).ToString());
-                    int P0 = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[63]).ToString());
-                    int P1 = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[64]).ToString());
-                    int P2 = Int32.Parse(CableIDFromHexNumber(GetHexNumbers()[65]).ToString());
+                    int RefVol = Int32.Parse(IntFromHexNumber(GetHexNumbers()[55]).ToString());
+                    int ChargeVoltage = Int32.Parse(IntFromHexNumber(GetHexNumbers()[56]).ToString());
+                    int Offset = Int32.Parse(IntFromHexNumber(GetHexNumbers()[57]).ToString());
+                    int R6V = Int32.Parse(IntFromHexNumber(GetHexNumbers()[58]).ToString());
+                    int R5V = Int32.Parse(IntFromHexNumber(GetHexNumbers()[59]).ToString());
+                    int R0V = Int32.Parse(IntFromHexNumber(GetHexNumbers()[60]).ToString());
+                    int BatteryVoltage = Int32.Parse(IntFromHexNumber(GetHexNumbers()[61]).ToString());
+                    int ReferenceVolts = Int32.Parse(IntFromHexNumber(GetHexNumbers()[62]).ToString());
+                    int P0 = Int32.Parse(IntFromHexNumber(GetHexNumbers()[63]).ToString());
+                    int P1 = Int32.Parse(IntFromHexNumber(GetHexNumbers()[64]).ToString());
+                    int P2 = Int32.Parse(IntFromHexNumber(GetHexNumbers()[65]).ToString());
 
                     var MinRefVol = Regex.Split(cableData.ReferenceVolt()[1], " = ")[1];
                     var MaxRefVol = Regex.Split(cableData.ReferenceVolt()[2], " = ")[1];
@@ -3032,145 +3032,145 @@ namespace DisTester
                     case "AMC":
                         // A new instance is created only to read its LED table. Entries have the
                         // form "index = label".
-                        led = Regex.Split(new AMC().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new AMC().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "B7":
-                        led = Regex.Split(new B7().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new B7().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "C4":
-                        led = Regex.Split(new C4().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new C4().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "C5":
-                        led = Regex.Split(new C5().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new C5().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "CD1":
-                        led = Regex.Split(new CD1().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new CD1().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1900":
-                        led = Regex.Split(new D1900().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1900().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1922":
-                        led = Regex.Split(new D1922().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1922().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1926":
-                        led = Regex.Split(new D1926().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1926().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1927":
-                        led = Regex.Split(new D1927().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1927().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1928":
-                        led = Regex.Split(new D1928().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1928().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1929":
-                        led = Regex.Split(new D1929().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1929().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1930":
-                        led = Regex.Split(new D1930().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1930().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1950":
-                        led = Regex.Split(new D1950().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1950().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1971":
-                        led = Regex.Split(new D1971().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1971().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1975":
-                        led = Regex.Split(new D1975().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1975().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1977":
-                        led = Regex.Split(new D1977().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1977().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1980":
-                        led = Regex.Split(new D1980().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1980().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1981":
-                        led = Regex.Split(new D1981().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1981().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1985":
-                        led = Regex.Split(new D1985().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1985().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1992":
-                        led = Regex.Split(new D1992().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1992().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "D1996":
-                        led = Regex.Split(new D1996().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new D1996().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "DY655":
-                        led = Regex.Split(new DY655().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new DY655().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "EDIS4":
-                        led = Regex.Split(new EDIS4().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new EDIS4().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "EDIS6":
-                        led = Regex.Split(new EDIS6().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new EDIS6().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "EDIS8":
-                        led = Regex.Split(new EDIS8().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new EDIS8().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "F3":
-                        led = Regex.Split(new F3().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new F3().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "F6":
-                        led = Regex.Split(new F6().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new F6().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "F6C":
-                        led = Regex.Split(new F6C().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new F6C().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "FBK":
-                        led = Regex.Split(new FBK().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new FBK().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "FBR":
-                        led = Regex.Split(new FBR().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new FBR().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "FBU":
-                        led = Regex.Split(new FBU().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new FBU().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "FGN":
-                        led = Regex.Split(new FGN().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new FGN().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "FRD":
-                        led = Regex.Split(new FRD().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new FRD().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "FWT":
-                        led = Regex.Split(new FWT().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new FWT().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "FY1":
-                        led = Regex.Split(new FY1().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new FY1().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "FY2":
-                        led = Regex.Split(new FY2().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new FY2().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "G8":
-                        led = Regex.Split(new G8().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new G8().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "G445":
-                        led = Regex.Split(new G445().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new G445().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "G490":
-                        led = Regex.Split(new G490().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new G490().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "G545":
-                        led = Regex.Split(new G545().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new G545().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "G745":
-                        led = Regex.Split(new G745().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new G745().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "G790":
-                        led = Regex.Split(new G790().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new G790().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "IHC":
-                        led = Regex.Split(new IHC().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new IHC().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "J0":
-                        led = Regex.Split(new J0().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new J0().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "J4":
-                        led = Regex.Split(new J4().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new J4().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "J290":
-                        led = Regex.Split(new J290().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new J290().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     case "U7":
-                        led = Regex.Split(new U7().LED()[SetLED(byteNo)], " = ")[1];
+                        led = Regex.Split(new U7().LED()[GetLedIndex(byteNo)], " = ")[1];
                         break;
                     default:
                         break;
@@ -3222,133 +3222,133 @@ namespace DisTester
             {
                 case 1:
                     check = GetHexNumbers()[1];
-                    int chk = CableIDFromHexNumber(check);
+                    int chk = IntFromHexNumber(check);
                     check = chk.ToString();
                     break;
                 case 3:
                     check = GetHexNumbers()[2];
-                    int chk1 = CableIDFromHexNumber(check);
+                    int chk1 = IntFromHexNumber(check);
                     check = chk1.ToString();
                     break;
                 case 4:
                     check = GetHexNumbers()[3];
-                    int chk2 = CableIDFromHexNumber(check);
+                    int chk2 = IntFromHexNumber(check);
                     check = chk2.ToString();
                     break;
                 case 5:
                     check = GetHexNumbers()[4];
-                    int chk3 = CableIDFromHexNumber(check);
+                    int chk3 = IntFromHexNumber(check);
                     check = chk3.ToString();
                     break;
                 case 6:
                     check = GetHexNumbers()[5];
-                    int chk4 = CableIDFromHexNumber(check);
+                    int chk4 = IntFromHexNumber(check);
                     check = chk4.ToString();
                     break;
                 case 7:
                     check = GetHexNumbers()[6];
-                    int chk5 = CableIDFromHexNumber(check);
+                    int chk5 = IntFromHexNumber(check);
                     check = chk5.ToString();
                     break;
                 case 8:
                     check = GetHexNumbers()[7];
-                    int chk7 = CableIDFromHexNumber(check);
+                    int chk7 = IntFromHexNumber(check);
                     check = chk7.ToString();
                     break;
                 case 9:
                     check = GetHexNumbers()[8] + GetHexNumbers()[9] + GetHexNumbers()[10];
-                    int chk8 = CableIDFromHexNumber(check);
+                    int chk8 = IntFromHexNumber(check);
                     check = chk8.ToString();
                     break;
                 case 10:
                     check = GetHexNumbers()[11] + GetHexNumbers()[12] + GetHexNumbers()[13];
-                    int chk9 = CableIDFromHexNumber(check);
+                    int chk9 = IntFromHexNumber(check);
                     check = chk9.ToString();
                     break;
                 case 11:
                     check = GetHexNumbers()[14] + GetHexNumbers()[15] + GetHexNumbers()[16];
-                    int chk10 = CableIDFromHexNumber(check);
+                    int chk10 = IntFromHexNumber(check);
                     check = chk10.ToString();
                     break;
                 case 12:
                     check = GetHexNumbers()[17] + GetHexNumbers()[18] + GetHexNumbers()[19];
-                    int chk11 = CableIDFromHexNumber(check);
+                    int chk11 = IntFromHexNumber(check);
                     check = chk11.ToString();
                     break;
                 case 13:
                     check = GetHexNumbers()[20] + GetHexNumbers()[21] + GetHexNumbers()[22];
-                    int chk12 = CableIDFromHexNumber(check);
+                    int chk12 = IntFromHexNumber(check);
                     check = chk12.ToString();
                     break;
                 case 14:
                     check = GetHexNumbers()[23] + GetHexNumbers()[24] + GetHexNumbers()[25];
-                    int chk13 = CableIDFromHexNumber(check);
+                    int chk13 = IntFromHexNumber(check);
                     check = chk13.ToString();
                     break;
                 case 15:
                     check = GetHexNumbers()[26] + GetHexNumbers()[27] + GetHexNumbers()[28];
-                    int chk14 = CableIDFromHexNumber(check);
+                    int chk14 = IntFromHexNumber(check);
                     check = chk14.ToString();
                     break;
                 case 16:
-                    int chk16 = CableIDFromHexNumber(GetHexNumbers()[29]);
+                    int chk16 = IntFromHexNumber(GetHexNumbers()[29]);
                     check = chk16.ToString();
                     break;
                 case 61:
-                    int chk61 = CableIDFromHexNumber(GetHexNumbers()[30]);
+                    int chk61 = IntFromHexNumber(GetHexNumbers()[30]);
                     check = chk61.ToString();
                     break;
                 case 17:
-                    int chk17 = CableIDFromHexNumber(GetHexNumbers()[31]);
+                    int chk17 = IntFromHexNumber(GetHexNumbers()[31]);
                     check = chk17.ToString();
                     break;
                 case 18:
-                    int chk18 = CableIDFromHexNumber(GetHexNumbers()[32]);
+                    int chk18 = IntFromHexNumber(GetHexNumbers()[32]);
                     check = chk18.ToString();
                     break;
                 case 19:
-                    int chk19 = CableIDFromHexNumber(GetHexNumbers()[33]);
+                    int chk19 = IntFromHexNumber(GetHexNumbers()[33]);
                     check = chk19.ToString();
                     break;
                 case 20:
-                    int chk20 = CableIDFromHexNumber(GetHexNumbers()[34]);
+                    int chk20 = IntFromHexNumber(GetHexNumbers()[34]);
                     check = chk20.ToString();
                     break;
                 case 21:
                     check = GetHexNumbers()[35] + GetHexNumbers()[36] + GetHexNumbers()[37];
-                    int chk21 = CableIDFromHexNumber(check);
+                    int chk21 = IntFromHexNumber(check);
                     check = chk21.ToString();
                     break;
                 case 22:
                     check = GetHexNumbers()[38] + GetHexNumbers()[39] + GetHexNumbers()[40];
-                    int chk22 = CableIDFromHexNumber(check);
+                    int chk22 = IntFromHexNumber(check);
                     check = chk22.ToString();
                     break;
                 case 23:
                     check = GetHexNumbers()[41] + GetHexNumbers()[42] + GetHexNumbers()[43];
-                    int chk23 = CableIDFromHexNumber(check);
+                    int chk23 = IntFromHexNumber(check);
                     check = chk23.ToString();
                     break;
                 case 24:
                     check = GetHexNumbers()[44] + GetHexNumbers()[45] + GetHexNumbers()[46];
-                    int chk24 = CableIDFromHexNumber(check);
+                    int chk24 = IntFromHexNumber(check);
                     check = chk24.ToString();
                     break;
                 case 25:
                     check = GetHexNumbers()[47] + GetHexNumbers()[48] + GetHexNumbers()[49];
-                    int chk25 = CableIDFromHexNumber(check);
+                    int chk25 = IntFromHexNumber(check);
                     check = chk25.ToString();
                     break;
                 case 26:
-                    int chk26 = CableIDFromHexNumber(GetHexNumbers()[50]);
+                    int chk26 = IntFromHexNumber(GetHexNumbers()[50]);
                     check = chk26.ToString();
                     break;
                 case 27:
-                    int chk27 = CableIDFromHexNumber(GetHexNumbers()[51]);
+                    int chk27 = IntFromHexNumber(GetHexNumbers()[51]);
                     check = chk27.ToString();
                     break;
                 case 28:
-                    int chk28 = CableIDFromHexNumber(GetHexNumbers()[52]);
+                    int chk28 = IntFromHexNumber(GetHexNumbers()[52]);
                     check = chk28.ToString();
                     break;
                 default:
@@ -3505,7 +3505,7 @@ namespace DisTester
         {
             try
             {
-                string prefixInVietnamese;
+                string localizedPrefix;
                 string text;
 
                 // The English coil prefixes are used as regex patterns anchored at the start, so
@@ -3518,34 +3518,32 @@ namespace DisTester
 
                 if (p440.Success)
                 {
-                    // Despite the variable name, this prefix is in the current culture, whatever
-                    // that is.
-                    prefixInVietnamese = Resources.Specification4400_Coil0 + " - ";
+                    localizedPrefix = Resources.Specification4400_Coil0 + " - ";
                     text = englishText.Replace(p440.Value, String.Empty);
                 }
                 else if (p441.Success)
                 {
-                    prefixInVietnamese = Resources.Specification4400_Coil1 + " - ";
+                    localizedPrefix = Resources.Specification4400_Coil1 + " - ";
                     text = englishText.Replace(p441.Value, String.Empty);
                 }
                 else if (p442.Success)
                 {
-                    prefixInVietnamese = Resources.Specification4400_Coil2 + " - ";
+                    localizedPrefix = Resources.Specification4400_Coil2 + " - ";
                     text = englishText.Replace(p442.Value, String.Empty);
                 }
                 else if (p443.Success)
                 {
-                    prefixInVietnamese = Resources.Specification4400_Coil3 + " - ";
+                    localizedPrefix = Resources.Specification4400_Coil3 + " - ";
                     text = englishText.Replace(p443.Value, String.Empty);
                 }
                 else if (p444.Success)
                 {
-                    prefixInVietnamese = Resources.Specification4400_Coil4 + " - ";
+                    localizedPrefix = Resources.Specification4400_Coil4 + " - ";
                     text = englishText.Replace(p444.Value, String.Empty);
                 }
                 else
                 {
-                    prefixInVietnamese = null;
+                    localizedPrefix = null;
                     text = null;
                 }
 
@@ -3568,9 +3566,9 @@ namespace DisTester
                     DictionaryEntry entry = (DictionaryEntry)resourceSetEnglish.Current;
                     if (String.Compare(entry.Value as string, englishText, true) == 0)
                     {
-                        return prefixInVietnamese == null
+                        return localizedPrefix == null
                             ? Resources.ResourceManager.GetString((string)entry.Key, CultureInfo.CurrentCulture)
-                            : prefixInVietnamese + Resources.ResourceManager.GetString((string)entry.Key, CultureInfo.CurrentCulture);
+                            : localizedPrefix + Resources.ResourceManager.GetString((string)entry.Key, CultureInfo.CurrentCulture);
                     }
                 }
             }
