@@ -2003,8 +2003,8 @@ namespace DisTester
                     int val_ReferenceOutputs = int.Parse(GetValue(27));
                     // Byte 52 is compared with the EST value and byte 53 with the GRG value from
                     // the cable table.
-                    int hex_52 = Int32.Parse(IntFromHexNumber(GetHexNumbers()[52]).ToString());
-                    int hex_53 = Int32.Parse(IntFromHexNumber(GetHexNumbers()[53]).ToString());
+                    int hex_52 = IntFromHexNumber(GetHexNumbers()[52]);
+                    int hex_53 = IntFromHexNumber(GetHexNumbers()[53]);
                     // Split value
                     var Min = Regex.Split(cableData.ReferenceOutputs()[1], " = ")[1];
                     var Max = Regex.Split(cableData.ReferenceOutputs()[2], " = ")[1];
@@ -2077,17 +2077,17 @@ namespace DisTester
                 case SystemTested.SystemTested_ReferenceVolt:
                     bool check1 = false;
                     // Split value
-                    int RefVol = Int32.Parse(IntFromHexNumber(GetHexNumbers()[55]).ToString());
-                    int ChargeVoltage = Int32.Parse(IntFromHexNumber(GetHexNumbers()[56]).ToString());
-                    int Offset = Int32.Parse(IntFromHexNumber(GetHexNumbers()[57]).ToString());
-                    int R6V = Int32.Parse(IntFromHexNumber(GetHexNumbers()[58]).ToString());
-                    int R5V = Int32.Parse(IntFromHexNumber(GetHexNumbers()[59]).ToString());
-                    int R0V = Int32.Parse(IntFromHexNumber(GetHexNumbers()[60]).ToString());
-                    int BatteryVoltage = Int32.Parse(IntFromHexNumber(GetHexNumbers()[61]).ToString());
-                    int ReferenceVolts = Int32.Parse(IntFromHexNumber(GetHexNumbers()[62]).ToString());
-                    int P0 = Int32.Parse(IntFromHexNumber(GetHexNumbers()[63]).ToString());
-                    int P1 = Int32.Parse(IntFromHexNumber(GetHexNumbers()[64]).ToString());
-                    int P2 = Int32.Parse(IntFromHexNumber(GetHexNumbers()[65]).ToString());
+                    int RefVol = IntFromHexNumber(GetHexNumbers()[55]);
+                    int ChargeVoltage = IntFromHexNumber(GetHexNumbers()[56]);
+                    int Offset = IntFromHexNumber(GetHexNumbers()[57]);
+                    int R6V = IntFromHexNumber(GetHexNumbers()[58]);
+                    int R5V = IntFromHexNumber(GetHexNumbers()[59]);
+                    int R0V = IntFromHexNumber(GetHexNumbers()[60]);
+                    int BatteryVoltage = IntFromHexNumber(GetHexNumbers()[61]);
+                    int ReferenceVolts = IntFromHexNumber(GetHexNumbers()[62]);
+                    int P0 = IntFromHexNumber(GetHexNumbers()[63]);
+                    int P1 = IntFromHexNumber(GetHexNumbers()[64]);
+                    int P2 = IntFromHexNumber(GetHexNumbers()[65]);
 
                     var MinRefVol = Regex.Split(cableData.ReferenceVolt()[1], " = ")[1];
                     var MaxRefVol = Regex.Split(cableData.ReferenceVolt()[2], " = ")[1];
@@ -2518,8 +2518,7 @@ namespace DisTester
         private string Specification(ref ICableData cableData, SystemTested systemTestedName)
         {
             string result = "";
-            SystemTested systemTested = systemTestedName;
-            switch (systemTested)
+            switch (systemTestedName)
             {
                 case SystemTested.SystemTested_QuiescentCurrent:
                     // An index pushed past MaxIndex by a failed retry is reset to 1 before the
@@ -2926,8 +2925,7 @@ namespace DisTester
         {
             // A position outside 0 to 28 falls back to QuiescentCurrent.
             SystemTested systemTested = SystemTested.SystemTested_QuiescentCurrent;
-            int pos = locate;
-            switch (pos)
+            switch (locate)
             {
                 case 0:
                     systemTested = SystemTested.SystemTested_QuiescentCurrent;
@@ -3182,10 +3180,9 @@ namespace DisTester
                 MessageBox.Show(ex.Message, Resources.Text_Warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             UnitStepsEnum getunitsteps = UnitStepsEnum.UnitSteps_NA;
-            string key = led;
             // The labels must match the table text exactly, including case. Unknown labels give
             // NA.
-            switch (key)
+            switch (led)
             {
                 case "REFERENCE LED":
                     getunitsteps = UnitStepsEnum.UnitSteps_REFERENCE_LED;
@@ -3216,147 +3213,99 @@ namespace DisTester
 
         private string GetValue(int byteNo)
         {
-            string check = "";
-            int number = byteNo;
-            switch (number)
+            string value = "";
+            switch (byteNo)
             {
                 case 1:
-                    check = GetHexNumbers()[1];
-                    int chk = IntFromHexNumber(check);
-                    check = chk.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[1]).ToString();
                     break;
                 case 3:
-                    check = GetHexNumbers()[2];
-                    int chk1 = IntFromHexNumber(check);
-                    check = chk1.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[2]).ToString();
                     break;
                 case 4:
-                    check = GetHexNumbers()[3];
-                    int chk2 = IntFromHexNumber(check);
-                    check = chk2.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[3]).ToString();
                     break;
                 case 5:
-                    check = GetHexNumbers()[4];
-                    int chk3 = IntFromHexNumber(check);
-                    check = chk3.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[4]).ToString();
                     break;
                 case 6:
-                    check = GetHexNumbers()[5];
-                    int chk4 = IntFromHexNumber(check);
-                    check = chk4.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[5]).ToString();
                     break;
                 case 7:
-                    check = GetHexNumbers()[6];
-                    int chk5 = IntFromHexNumber(check);
-                    check = chk5.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[6]).ToString();
                     break;
                 case 8:
-                    check = GetHexNumbers()[7];
-                    int chk7 = IntFromHexNumber(check);
-                    check = chk7.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[7]).ToString();
                     break;
                 case 9:
-                    check = GetHexNumbers()[8] + GetHexNumbers()[9] + GetHexNumbers()[10];
-                    int chk8 = IntFromHexNumber(check);
-                    check = chk8.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[8] + GetHexNumbers()[9] + GetHexNumbers()[10]).ToString();
                     break;
                 case 10:
-                    check = GetHexNumbers()[11] + GetHexNumbers()[12] + GetHexNumbers()[13];
-                    int chk9 = IntFromHexNumber(check);
-                    check = chk9.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[11] + GetHexNumbers()[12] + GetHexNumbers()[13]).ToString();
                     break;
                 case 11:
-                    check = GetHexNumbers()[14] + GetHexNumbers()[15] + GetHexNumbers()[16];
-                    int chk10 = IntFromHexNumber(check);
-                    check = chk10.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[14] + GetHexNumbers()[15] + GetHexNumbers()[16]).ToString();
                     break;
                 case 12:
-                    check = GetHexNumbers()[17] + GetHexNumbers()[18] + GetHexNumbers()[19];
-                    int chk11 = IntFromHexNumber(check);
-                    check = chk11.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[17] + GetHexNumbers()[18] + GetHexNumbers()[19]).ToString();
                     break;
                 case 13:
-                    check = GetHexNumbers()[20] + GetHexNumbers()[21] + GetHexNumbers()[22];
-                    int chk12 = IntFromHexNumber(check);
-                    check = chk12.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[20] + GetHexNumbers()[21] + GetHexNumbers()[22]).ToString();
                     break;
                 case 14:
-                    check = GetHexNumbers()[23] + GetHexNumbers()[24] + GetHexNumbers()[25];
-                    int chk13 = IntFromHexNumber(check);
-                    check = chk13.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[23] + GetHexNumbers()[24] + GetHexNumbers()[25]).ToString();
                     break;
                 case 15:
-                    check = GetHexNumbers()[26] + GetHexNumbers()[27] + GetHexNumbers()[28];
-                    int chk14 = IntFromHexNumber(check);
-                    check = chk14.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[26] + GetHexNumbers()[27] + GetHexNumbers()[28]).ToString();
                     break;
                 case 16:
-                    int chk16 = IntFromHexNumber(GetHexNumbers()[29]);
-                    check = chk16.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[29]).ToString();
                     break;
                 case 61:
-                    int chk61 = IntFromHexNumber(GetHexNumbers()[30]);
-                    check = chk61.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[30]).ToString();
                     break;
                 case 17:
-                    int chk17 = IntFromHexNumber(GetHexNumbers()[31]);
-                    check = chk17.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[31]).ToString();
                     break;
                 case 18:
-                    int chk18 = IntFromHexNumber(GetHexNumbers()[32]);
-                    check = chk18.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[32]).ToString();
                     break;
                 case 19:
-                    int chk19 = IntFromHexNumber(GetHexNumbers()[33]);
-                    check = chk19.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[33]).ToString();
                     break;
                 case 20:
-                    int chk20 = IntFromHexNumber(GetHexNumbers()[34]);
-                    check = chk20.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[34]).ToString();
                     break;
                 case 21:
-                    check = GetHexNumbers()[35] + GetHexNumbers()[36] + GetHexNumbers()[37];
-                    int chk21 = IntFromHexNumber(check);
-                    check = chk21.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[35] + GetHexNumbers()[36] + GetHexNumbers()[37]).ToString();
                     break;
                 case 22:
-                    check = GetHexNumbers()[38] + GetHexNumbers()[39] + GetHexNumbers()[40];
-                    int chk22 = IntFromHexNumber(check);
-                    check = chk22.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[38] + GetHexNumbers()[39] + GetHexNumbers()[40]).ToString();
                     break;
                 case 23:
-                    check = GetHexNumbers()[41] + GetHexNumbers()[42] + GetHexNumbers()[43];
-                    int chk23 = IntFromHexNumber(check);
-                    check = chk23.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[41] + GetHexNumbers()[42] + GetHexNumbers()[43]).ToString();
                     break;
                 case 24:
-                    check = GetHexNumbers()[44] + GetHexNumbers()[45] + GetHexNumbers()[46];
-                    int chk24 = IntFromHexNumber(check);
-                    check = chk24.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[44] + GetHexNumbers()[45] + GetHexNumbers()[46]).ToString();
                     break;
                 case 25:
-                    check = GetHexNumbers()[47] + GetHexNumbers()[48] + GetHexNumbers()[49];
-                    int chk25 = IntFromHexNumber(check);
-                    check = chk25.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[47] + GetHexNumbers()[48] + GetHexNumbers()[49]).ToString();
                     break;
                 case 26:
-                    int chk26 = IntFromHexNumber(GetHexNumbers()[50]);
-                    check = chk26.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[50]).ToString();
                     break;
                 case 27:
-                    int chk27 = IntFromHexNumber(GetHexNumbers()[51]);
-                    check = chk27.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[51]).ToString();
                     break;
                 case 28:
-                    int chk28 = IntFromHexNumber(GetHexNumbers()[52]);
-                    check = chk28.ToString();
+                    value = IntFromHexNumber(GetHexNumbers()[52]).ToString();
                     break;
                 default:
                     // Cases 0, 2 and 29 have no byte. They return "0", as LeakageCurrent does.
-                    check = "0";
+                    value = "0";
                     break;
             }
-            return check;
+            return value;
         }
 
         /// <summary>
