@@ -573,8 +573,7 @@ namespace DisTester
         {
             var iniFile = new IniFile(DisTester.Utilities.pathINI);
             // The INI value is the port number only. For example, "3" becomes "COM3".
-            var com = "COM" + iniFile.IniReadValue("PCLINK-HTV", "Com Port");
-            return com;
+            return "COM" + iniFile.IniReadValue("PCLINK-HTV", "Com Port");
         }
 
         /// <summary>
@@ -643,8 +642,7 @@ namespace DisTester
                         }
                         else
                         {
-                            var strData = databuf[i].ToString("X2");
-                            TextDisOutput += strData;
+                            TextDisOutput += databuf[i].ToString("X2");
                             i++;
                             databyte = true;
                         }
@@ -1030,7 +1028,7 @@ namespace DisTester
             try
             {
                 int rcvByte = 0, delta = 1;
-                var isCmdTypeIdentifolder = false;
+                var isCmdTypeIdentified = false;
 
                 serialPort.ReadTimeout = -1;
                 f0bufInitialize();
@@ -1053,9 +1051,9 @@ namespace DisTester
                             else if (rcvByte == 1 && rcvBuf[rcvByte] == 0x0F)
                             {
                                 rcvByte += delta;
-                                isCmdTypeIdentifolder = true;
+                                isCmdTypeIdentified = true;
                             }
-                            else if (isCmdTypeIdentifolder)
+                            else if (isCmdTypeIdentified)
                             {
                                 rcvByte += delta;
                             }
@@ -1066,7 +1064,7 @@ namespace DisTester
                         // The whole 128-byte buffer is returned, not just the bytes received.
                         // Slots past the last byte stay zero from the earlier Array.Clear or from
                         // allocation.
-                        if (isCmdTypeIdentifolder) { return rcvBuf; }
+                        if (isCmdTypeIdentified) { return rcvBuf; }
 
                         rcvByte = 0;
                         // Clearing here makes sure a later frame never carries stale bytes from a
@@ -1375,12 +1373,11 @@ namespace DisTester
                         }
                         else
                         {
-                            string fail = Resources.Text_TestFailed;
                             // With failed steps the label starts with the count, for example "2
                             // <Text_TestFailed>: <cableID>". AddRowsToTable relies on that leading
                             // digit.
                             strState = lblState.Text = errorTotal == 0 ? string.Format("{0}: {1}", Resources.Text_TestFailed, cableID)
-                                : string.Format("{0} {1}: {2}", errorTotal, fail, cableID);
+                                : string.Format("{0} {1}: {2}", errorTotal, Resources.Text_TestFailed, cableID);
                         }
                     }
                     else
@@ -1975,10 +1972,9 @@ namespace DisTester
             if (Environment.OSVersion.Platform != PlatformID.Win32NT) { return; }
             // Reading Handle creates the window handle if it does not exist yet.
             IntPtr hMenu = GetSystemMenu(window.Handle, false);
-            // 1 is MF_GRAYED with MF_BYCOMMAND (0). The Close item in the system menu, and with it
-            // the title-bar close box, is greyed out while a test runs and enabled again
-            // afterwards.
-            EnableMenuItem(hMenu, SC_CLOSE, (uint)(bEnabled ? 0 : 1));
+            // The Close item in the system menu, and with it the title-bar close box, is greyed out
+            // while a test runs and enabled again afterwards.
+            EnableMenuItem(hMenu, SC_CLOSE, MF_BYCOMMAND | (bEnabled ? MF_ENABLED : MF_GRAYED));
         }
 
         /// <summary>
