@@ -27,7 +27,7 @@ namespace Prinera.VehicleDataLib.Shared
                 zip.Write(buffer, 0, buffer.Length);
             }
             {
-                byte[] bytes = temp.GetBuffer();
+                byte[] bytes = temp.ToArray();
                 Crypto crypto = new Crypto(Crypto.Provider.RijndaelManaged);
                 bytes = crypto.Encrypt(bytes, "YOUR_ENCRYPTION_KEY");
                 return Convert.ToBase64String(bytes, Base64FormattingOptions.None);
@@ -49,7 +49,7 @@ namespace Prinera.VehicleDataLib.Shared
                 zip.Write(buffer, 0, buffer.Length);
             }
             {
-                byte[] bytes = temp.GetBuffer();
+                byte[] bytes = temp.ToArray();
                 Crypto crypto = new Crypto(Crypto.Provider.RijndaelManaged);
                 bytes = crypto.Encrypt(bytes, "YOUR_ENCRYPTION_KEY");
                 return Convert.ToBase64String(bytes, Base64FormattingOptions.None);

@@ -1,10 +1,13 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
+using Lansato.Security;
 using Prinera.VehicleDataLib.Entities;
 using Prinera.VehicleDataLib.Enums.Device;
 using Prinera.VehicleDataLib.Shared;
 using Prinera.VehicleDataLib.Structures;
+using ProtoBuf;
 using Xunit;
 
 namespace VehicleDataLib.Tests
@@ -85,6 +88,14 @@ namespace VehicleDataLib.Tests
             var decoded = BufferManagerHelper.DecodeString<RawBuffer>(BufferManagerHelper.GetEncodedBuffer(buffer));
 
             Assert.Equal(new[] { buffer.BufferVersion, buffer.ClientBuffer, Obd2 }, new[] { decoded.BufferVersion, decoded.ClientBuffer, decoded.DataBuffer });
+            // The compressed data ends the message: a GZip stream's last four bytes hold the length it unpacks to.
+            var serialized = new MemoryStream();
+            Serializer.Serialize(serialized, buffer);
+            foreach (var encoded in new[] { BufferManagerHelper.GetEncodedBuffer(buffer), BufferManagerHelper.GetEncodedRawData(buffer) })
+            {
+                var compressed = new Crypto(Crypto.Provider.RijndaelManaged).Decrypt(Convert.FromBase64String(encoded), Key);
+                Assert.Equal(serialized.Length, BitConverter.ToInt32(compressed, compressed.Length - 4));
+            }
             Assert.Throws<FormatException>(() => BufferManagerHelper.DecodeVersion1(Convert.ToBase64String(new byte[] { 5, 1, 2 }), false, Key));
         }
     }
