@@ -243,7 +243,7 @@ namespace DISTester.Data
         {           
             return new string[]{ 
                  "Dwell - Idle RPM",
-                 "IRD_L = 10600",
+                 "IRD_L = 10096",
                  "IRD_H = 13521",
                  "IRD_SPEC = 20% - 27%"
             };

@@ -242,7 +242,7 @@ public class  D1922 : ICableData
 		
 		//DEFAULT_ITEM
 		retValue[0]    =  "Dwell - Idle RPM";
-		retValue[1]    =  "IRD_L = 10600";
+		retValue[1]    =  "IRD_L = 10096";
 		retValue[2]    =  "IRD_H = 13521";
 		retValue[3]    =  "IRD_SPEC = 20% - 27%";
 		

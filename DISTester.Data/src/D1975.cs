@@ -227,7 +227,7 @@ namespace DISTester.Data
         {
             string[] result = new string[4];
             result[0] = "Dwell - Idle RPM";
-            result[1] = "IRD_L = 10600";
+            result[1] = "IRD_L = 10096";
             result[2] = "IRD_H = 13521";
             result[3] = "IRD_SPEC = 20% - 27%";
             return result;

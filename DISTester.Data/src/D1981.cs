@@ -191,7 +191,7 @@ namespace DISTester.Data
         public string[] Dwell_crank()     
         {
             // The dwell pairs shrink as the RPM point rises: crank 100320-108472, low 21966-27092,
-            // idle 10600-13521, high 4315-6995. In every _L/_H pair in this class the _L value is
+            // idle 10096-13521, high 4315-6995. In every _L/_H pair in this class the _L value is
             // below the _H value.
             string[] Data = { "Dwell - Crank RPM", 
                                 "CRD_L = 100320",
@@ -221,7 +221,7 @@ namespace DISTester.Data
         public string[] Dwell_idle()     
         {
             string[] Data = { "Dwell - Idle RPM", 
-                                 "IRD_L = 10600",
+                                 "IRD_L = 10096",
                                  "IRD_H = 13521",
                                  "IRD_SPEC = 20% - 27%"};
             return Data;

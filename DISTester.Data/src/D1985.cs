@@ -250,7 +250,7 @@ namespace DISTester.Data
 			return new[]
 			{
 				"Dwell - Idle RPM",
-				"IRD_L = 10600",
+				"IRD_L = 10096",
 				"IRD_H = 13521",
 				"IRD_SPEC = 20% - 27%"
 			};

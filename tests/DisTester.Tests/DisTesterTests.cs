@@ -83,6 +83,18 @@ namespace DisTester.Tests
             Assert.Equal("PASS", row[1]);
         }
 
+        /// <summary>
+        /// Cable D1900 (42) with an idle-RPM dwell of 10100 in bytes 23 to 25: 20% of its window,
+        /// inside the spec of 20% - 27%.
+        /// </summary>
+        [Fact]
+        public void IdleRpmDwellAtItsLowerSpecPasses()
+        {
+            var row = Decode(42, 23, 0x00, 0x27, 0x74)[DisTester.Properties.Resources.SystemTested_DwellIdleRPM];
+
+            Assert.Equal("PASS", row[1]);
+        }
+
         [Fact]
         public void ResultIsSavedAndOpenedAgain()
         {
