@@ -386,6 +386,11 @@ namespace DisTester
                 {
                     // For a reopened file, row 0 of the loaded Information table is overwritten.
                     // The date therefore always becomes the save date, not the date of the test.
+                    // A file of an older version lacks the firmware and tool columns; they are added.
+                    foreach (string column in new[] { "FirmwareVersion", "IsDis4400", "IsCopTest" })
+                    {
+                        if (!dset.Tables["Information"].Columns.Contains(column)) { dset.Tables["Information"].Columns.Add(column); }
+                    }
                     dset.Tables["Information"].Rows[0]["Date"] = DateTime.Now.ToShortDateString();
                     dset.Tables["Information"].Rows[0]["State"] = lblState.Text;
                     dset.Tables["Information"].Rows[0]["CableID"] = cableID;
@@ -1515,13 +1520,15 @@ namespace DisTester
         private void SaveSetting()
         {
             var iniFile = new IniFile(DisTester.Utilities.pathINI); ;
-            iniFile.IniWriteValue("PCLINK-HTV", "Width", Width.ToString());
-            iniFile.IniWriteValue("PCLINK-HTV", "Height", Height.ToString());
-            iniFile.IniWriteValue("PCLINK-HTV", "Top", Top.ToString());
-            iniFile.IniWriteValue("PCLINK-HTV", "Left", Left.ToString());
-            // These two sizes are saved as "maximized" (-1). Any other size is saved as a normal
-            // window (0), along with its position.
-            if ((Width == 1023 && Height == 748) || (Width == 808 && Height == 580))
+            // A minimized or maximized window saves the place and size it is restored to.
+            Rectangle bounds = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+            iniFile.IniWriteValue("PCLINK-HTV", "Width", bounds.Width.ToString());
+            iniFile.IniWriteValue("PCLINK-HTV", "Height", bounds.Height.ToString());
+            iniFile.IniWriteValue("PCLINK-HTV", "Top", bounds.Top.ToString());
+            iniFile.IniWriteValue("PCLINK-HTV", "Left", bounds.Left.ToString());
+            // A maximized window, and these two sizes, are saved as "maximized" (-1). Any other
+            // window is saved as a normal window (0), along with its position.
+            if (WindowState == FormWindowState.Maximized || (Width == 1023 && Height == 748) || (Width == 808 && Height == 580))
             {
                 iniFile.IniWriteValue("PCLINK-HTV", "Window Max", "-1");
             }

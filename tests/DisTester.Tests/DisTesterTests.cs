@@ -5,6 +5,8 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using DisTester;
 using Xunit;
@@ -117,6 +119,15 @@ namespace DisTester.Tests
                 var steps = Field<DataSet>(form, "dset").Tables[0];
                 Assert.Equal(new[] { "pass.ico", "PASS", "PRIMARY RESISTANCE" }, Cells(steps.Rows[0], 0, 1, 3));
                 Assert.Equal("V1.2.3", Field<string>(form, "disFirmwareVersion"));
+
+                // A file of an older version, without the firmware and tool columns, is saved again.
+                File.WriteAllText(resultPath, Regex.Replace(File.ReadAllText(resultPath), "<(FirmwareVersion|IsDis4400|IsCopTest)>[^<]*</\\1>", ""));
+                Call(form, "openFile_FileOk", form, new CancelEventArgs());
+                Field<TextBox>(form, "txtVehicle").Text = "Coupe 1998";
+                var save = new Thread(() => Call(form, "RunSaveFile")) { IsBackground = true };
+                save.Start();
+                Assert.True(save.Join(10000));
+                Assert.Contains("<VehicleInfo>Coupe 1998</VehicleInfo>", File.ReadAllText(resultPath));
             }
         }
 
